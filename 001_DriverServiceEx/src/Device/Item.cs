@@ -220,5 +220,95 @@ namespace DriverServiceEx.Device
             get;
             set;
         }
+
+        /// <summary>
+        /// 點位地址, such as D100, X1F or ZR1A
+        /// </summary>
+        public string Address
+        {
+
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// 操作標記, 0 pending and 1 served in the driver's current phase
+        /// </summary>
+        public int OperationFlag
+        {
+
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// 操作長度, the points of one batch
+        /// </summary>
+        public int OperationLength
+        {
+
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// 讀取值
+        /// </summary>
+        public object ReadValue
+        {
+
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// 寫入值
+        /// </summary>
+        public object WriteValue
+        {
+
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// 是否系統變量, such as the link state
+        /// </summary>
+        public bool SystemFlag
+        {
+
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// 是否默認讀取
+        /// </summary>
+        public bool DefaultReadFlag
+        {
+
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// 品質, good or bad
+        /// </summary>
+        public string Quality
+        {
+
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// 變量ID
+        /// </summary>
+        public string ItemID
+        {
+
+            get;
+            set;
+        }
     }
 }
