@@ -11,7 +11,8 @@ using System.Text.RegularExpressions;
 using System.Timers;
 using System.Collections.Concurrent;
 using Operation;
-using DriverObject;
+using DriverServiceEx.Device;
+using Common;
 using Operation.NetWork;
 namespace TeldaRel
 {
@@ -68,6 +69,8 @@ namespace TeldaRel
                 netTcpClientOperation = new NetTCPClient();
                 //通信完成
                 netTcpClientOperation.NetComplete += Operation_Complete;
+                //通知订阅组
+                OperationComplete += GroupsComplete;
                 #endregion
 
                 //加载点
