@@ -255,10 +255,11 @@ namespace Operation
         #endregion
 
         /// <summary>
-        /// 釋放: drops the open requests and the subscribers
+        /// 釋放: leaves the server and drops the open requests and the subscribers
         /// </summary>
         public void Dispose()
         {
+            server.Release(this);
             lock (lockRequest)
             {
                 requests.Clear();

@@ -123,12 +123,20 @@ namespace Operation
         public bool RemoveGroup(string GroupName)
         {
             SubGroup group;
-            if (!groups.TryRemove(GroupName, out group))
+            if (!groups.TryGetValue(GroupName, out group))
             {
                 return false;
             }
             group.Dispose();
             return true;
+        }
+
+        /// <summary>
+        /// 註銷訂閱組, unless its name now stands for another group
+        /// </summary>
+        internal void Release(SubGroup group)
+        {
+            ((ICollection<KeyValuePair<string, SubGroup>>)groups).Remove(new KeyValuePair<string, SubGroup>(group.GroupName, group));
         }
 
         /// <summary>
@@ -148,29 +156,38 @@ namespace Operation
         #endregion
 
         #region 握手
+        /// <summary>
+        /// 創建設備狀態監控, logging to LogName
+        /// </summary>
         public IMonitorDevice CreateMonitor(string LogName)
         {
-            throw new System.NotImplementedException();
+            return new MonitorDevice(LogName);
         }
 
+        /// <summary>
+        /// 創建PC請求握手 on a group made as CreateGroup makes it
+        /// </summary>
         public IPCRequestHandshake CreatePCRequestHandshake(Group<Item> Group)
         {
-            throw new System.NotImplementedException();
+            return new PCRequestHandshake(CreateGroup(Group));
         }
 
+        /// <summary>
+        /// 創建PLC請求握手 on a group made as CreateGroup makes it
+        /// </summary>
         public IPLCRepuestHandshake CreatePLCRepuestHandshake(Group<Item> Group)
         {
-            throw new System.NotImplementedException();
+            return new PLCRepuestHandshake(CreateGroup(Group));
         }
 
         public IPCRequestHandshake CreatePCRequestHandshake(Channel<Group<Item>> Channel, string GroupName)
         {
-            throw new System.NotImplementedException();
+            return new PCRequestHandshake(CreateGroup(Channel, GroupName));
         }
 
         public IPLCRepuestHandshake CreatePLCRepuestHandshake(Channel<Group<Item>> Channel, string GroupName)
         {
-            throw new System.NotImplementedException();
+            return new PLCRepuestHandshake(CreateGroup(Channel, GroupName));
         }
         #endregion
     }
