@@ -25,8 +25,9 @@ namespace DriverServiceEx
         /// 創建訂閱組
         /// </summary>
         /// <param name="Channel">群組信息</param>
+        /// <param name="SubscriptionHandle">訂閱句柄, kept in Group.SubscriptionHandle and handed to DataChanged</param>
         /// <returns>返回訂閱組實例</returns>
-        ISubGroup CreateGroup(DriverServiceEx.Device.Channel<DriverServiceEx.Device.Group<DriverServiceEx.Device.Item>> Channel, string GroupName);
+        ISubGroup CreateGroup(DriverServiceEx.Device.Channel<DriverServiceEx.Device.Group<DriverServiceEx.Device.Item>> Channel, string GroupName, string SubscriptionHandle = null);
 
         /// <summary>
         /// 刪除訂閱組

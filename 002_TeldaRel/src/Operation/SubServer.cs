@@ -110,11 +110,17 @@ namespace Operation
 
         /// <summary>
         /// 創建訂閱組 from the channel's group of that name, registered as Channel.Name + "_" + GroupName
+        /// with the subscription handle that its DataChanged carries
         /// </summary>
-        public ISubGroup CreateGroup(Channel<Group<Item>> Channel, string GroupName)
+        public ISubGroup CreateGroup(Channel<Group<Item>> Channel, string GroupName, string SubscriptionHandle = null)
         {
             Group<Item> group = Channel.ListItems.FirstOrDefault(g => g.Name == GroupName);
-            return group == null ? null : Register(Channel.Name + "_" + GroupName, group);
+            if (group == null)
+            {
+                return null;
+            }
+            group.SubscriptionHandle = SubscriptionHandle;
+            return Register(Channel.Name + "_" + GroupName, group);
         }
 
         /// <summary>

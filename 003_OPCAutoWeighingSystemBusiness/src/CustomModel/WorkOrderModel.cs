@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using OPC.AutoWeighingSystem.Business.Common.DocumentOperator.Run;
 
 namespace OPC.AutoWeighingSystem.Business.CustomModel
 {

@@ -2,13 +2,9 @@ using System.ComponentModel;
 using System.Windows;
 using OPC.AutoWeighingSystem.Business.Common.SystemManage;
 using OPC.AutoWeighingSystem.Business.Common;
-using OPC.AutoWeighingSystem.Business.CommDevice;
-using OPC.AutoWeighingSystem.Business.Common.SystemHelper;
 
 using System.Windows.Media.Animation;
 using System.Windows.Controls;
-using OPC.AutoWeighingSystem.Business.Building;
-using OPC.AutoWeighingSystem.Business.Common.SystemManage.Manager;
 
 
 

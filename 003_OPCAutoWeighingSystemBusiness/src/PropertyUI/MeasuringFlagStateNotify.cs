@@ -1,10 +1,7 @@
 using System;
 using System.ComponentModel;
 using OPC.AutoWeighingSystem.Business.Common.SystemManage;
-using OPC.AutoWeighingSystem.Business.CommDevice.AIAOModule;
 using OPC.AutoWeighingSystem.Business.Common;
-using OPC.AutoWeighingSystem.Business.Common.SystemHelper;
-using OPC.AutoWeighingSystem.Business.CommDevice.PAC.Manager;
 
 namespace OPC.AutoWeighingSystem.Business.PropertyUI
 {

@@ -1,8 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Media.Animation;
-using OPC.AutoWeighingSystem.Business.Common.SystemHelper;
-using OPC.AutoWeighingSystem.Business.Common.LogManage;
 using System.Windows;
 using System.Windows.Controls;
 using OPC.AutoWeighingSystem.Business.Common.SystemManage;

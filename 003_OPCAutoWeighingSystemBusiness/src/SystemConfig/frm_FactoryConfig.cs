@@ -7,15 +7,16 @@ using System.Linq;
 using System.Windows.Forms;
 using Common;
 
-using DeviceServiceEx;
-using DeviceServiceEx.Device;
-using DeviceServiceEx.NetWork;
+using DriverServiceEx;
+using DriverServiceEx.Device;
 
 using AutoScale.BLL.AWS;
 using OPC.AutoWeighingSystem.Business.Common.SystemManage.SystemClass;
 
 namespace OPC.AutoWeighingSystem.Business.SystemConfig
 {
+    using SystemConfig = OPC.AutoWeighingSystem.Business.Common.SystemManage.SystemClass.SystemConfig;
+
     /// <summary>
     /// Factory settings window: mirrors the controller's "IOConfig_Factory" group, and, with
     /// automatic control on, the "IOConfig_BanburyFactory" group, as checkbox grids. It writes
@@ -26,10 +27,10 @@ namespace OPC.AutoWeighingSystem.Business.SystemConfig
 
         SystemSetting systemSetting;
 
-        private IOPCServer IOPCServer;
+        private ISubServer IOPCServer;
         private Channel<Group<Item>> IDeviceChannel;
-        private IOPCGroup IOPCGroupIOConfigFactory;
-        private IOPCGroup IOPCGroupIOConfigBanburyFactory;
+        private ISubGroup IOPCGroupIOConfigFactory;
+        private ISubGroup IOPCGroupIOConfigBanburyFactory;
 
         private System.Windows.Forms.TabControl tabControl1;
         private System.Windows.Forms.TabPage tabPage1;
@@ -103,8 +104,8 @@ namespace OPC.AutoWeighingSystem.Business.SystemConfig
                     if (this.IOPCServer.RemoveGroup(this.IDeviceChannel.Name + "_IOConfig_Factory"))
                     {
                         IOPCGroupIOConfigFactory = this.IOPCServer.CreateGroup(this.IDeviceChannel, "IOConfig_Factory", null);
-                        IOPCGroupIOConfigFactory.AsyncReadComplete += new DeviceServiceEx.NetWork.ReceiveEvent.AsyncReadCompleteEventHandler(IOPCGroupIOConfigFactory_AsyncReadComplete);
-                        IOPCGroupIOConfigFactory.AsyncWriteComplete += new DeviceServiceEx.NetWork.ReceiveEvent.AsyncWriteCompleteEventHandler(IOPCGroupIOConfigFactory_AsyncWriteComplete);
+                        IOPCGroupIOConfigFactory.AsyncReadComplete += new DriverServiceEx.ReceiveEvent.AsyncReadCompleteEventHandler(IOPCGroupIOConfigFactory_AsyncReadComplete);
+                        IOPCGroupIOConfigFactory.AsyncWriteComplete += new DriverServiceEx.ReceiveEvent.AsyncWriteCompleteEventHandler(IOPCGroupIOConfigFactory_AsyncWriteComplete);
 
                         this.ShowConfig(this.IDeviceChannel, "IOConfig_Factory");
                     }
@@ -112,8 +113,8 @@ namespace OPC.AutoWeighingSystem.Business.SystemConfig
                 else
                 {
                     IOPCGroupIOConfigFactory = this.IOPCServer.CreateGroup(this.IDeviceChannel, "IOConfig_Factory", null);
-                    IOPCGroupIOConfigFactory.AsyncReadComplete += new DeviceServiceEx.NetWork.ReceiveEvent.AsyncReadCompleteEventHandler(IOPCGroupIOConfigFactory_AsyncReadComplete);
-                    IOPCGroupIOConfigFactory.AsyncWriteComplete += new DeviceServiceEx.NetWork.ReceiveEvent.AsyncWriteCompleteEventHandler(IOPCGroupIOConfigFactory_AsyncWriteComplete);
+                    IOPCGroupIOConfigFactory.AsyncReadComplete += new DriverServiceEx.ReceiveEvent.AsyncReadCompleteEventHandler(IOPCGroupIOConfigFactory_AsyncReadComplete);
+                    IOPCGroupIOConfigFactory.AsyncWriteComplete += new DriverServiceEx.ReceiveEvent.AsyncWriteCompleteEventHandler(IOPCGroupIOConfigFactory_AsyncWriteComplete);
 
                     this.ShowConfig(this.IDeviceChannel, "IOConfig_Factory");
                 }
@@ -128,8 +129,8 @@ namespace OPC.AutoWeighingSystem.Business.SystemConfig
                         if (this.IOPCServer.RemoveGroup(this.IDeviceChannel.Name + "_IOConfig_BanburyFactory"))
                         {
                             IOPCGroupIOConfigBanburyFactory = this.IOPCServer.CreateGroup(this.IDeviceChannel, "IOConfig_BanburyFactory", null);
-                            IOPCGroupIOConfigBanburyFactory.AsyncReadComplete += new DeviceServiceEx.NetWork.ReceiveEvent.AsyncReadCompleteEventHandler(IOPCGroupIOConfigBanburyFactory_AsyncReadComplete);
-                            IOPCGroupIOConfigBanburyFactory.AsyncWriteComplete += new DeviceServiceEx.NetWork.ReceiveEvent.AsyncWriteCompleteEventHandler(IOPCGroupIOConfigBanburyFactory_AsyncWriteComplete);
+                            IOPCGroupIOConfigBanburyFactory.AsyncReadComplete += new DriverServiceEx.ReceiveEvent.AsyncReadCompleteEventHandler(IOPCGroupIOConfigBanburyFactory_AsyncReadComplete);
+                            IOPCGroupIOConfigBanburyFactory.AsyncWriteComplete += new DriverServiceEx.ReceiveEvent.AsyncWriteCompleteEventHandler(IOPCGroupIOConfigBanburyFactory_AsyncWriteComplete);
 
                             this.ShowConfig(this.IDeviceChannel, "IOConfig_BanburyFactory");
                         }
@@ -137,8 +138,8 @@ namespace OPC.AutoWeighingSystem.Business.SystemConfig
                     else
                     {
                         IOPCGroupIOConfigBanburyFactory = this.IOPCServer.CreateGroup(this.IDeviceChannel, "IOConfig_BanburyFactory", null);
-                        IOPCGroupIOConfigBanburyFactory.AsyncReadComplete += new DeviceServiceEx.NetWork.ReceiveEvent.AsyncReadCompleteEventHandler(IOPCGroupIOConfigBanburyFactory_AsyncReadComplete);
-                        IOPCGroupIOConfigBanburyFactory.AsyncWriteComplete += new DeviceServiceEx.NetWork.ReceiveEvent.AsyncWriteCompleteEventHandler(IOPCGroupIOConfigBanburyFactory_AsyncWriteComplete);
+                        IOPCGroupIOConfigBanburyFactory.AsyncReadComplete += new DriverServiceEx.ReceiveEvent.AsyncReadCompleteEventHandler(IOPCGroupIOConfigBanburyFactory_AsyncReadComplete);
+                        IOPCGroupIOConfigBanburyFactory.AsyncWriteComplete += new DriverServiceEx.ReceiveEvent.AsyncWriteCompleteEventHandler(IOPCGroupIOConfigBanburyFactory_AsyncWriteComplete);
 
                         this.ShowConfig(this.IDeviceChannel, "IOConfig_BanburyFactory");
                     }

@@ -7,13 +7,14 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using OPC.AutoWeighingSystem.Business.Common.SystemManage.SystemClass;
-using DeviceServiceEx.Device;
-using DeviceServiceEx;
-using DeviceServiceEx.NetWork.ReceiveEvent;
+using DriverServiceEx.Device;
+using DriverServiceEx;
 using Common;
 
 namespace OPC.AutoWeighingSystem.Business.SystemConfig
 {
+    using SystemConfig = OPC.AutoWeighingSystem.Business.Common.SystemManage.SystemClass.SystemConfig;
+
     /// <summary>
     /// Equipment settings window. Each scale or signal set has one OPC group, one list of
     /// SystemConfig rows and one grid. A group's name, its list, its grid and its column-name
@@ -29,21 +30,21 @@ namespace OPC.AutoWeighingSystem.Business.SystemConfig
         /// <summary>
         /// OPC服务器
         /// </summary>
-        IOPCServer IOPCServer;
+        ISubServer IOPCServer;
         /// <summary>
         /// OPC通道
         /// </summary>
         Channel<Group<Item>> IDeviceChannel;
         //OPC组
-        IOPCGroup IOPCGroupIOConfigMain;
+        ISubGroup IOPCGroupIOConfigMain;
         /// <summary>
         /// These four stay null when their scale or option is absent, and any later use of them
         /// throws into the surrounding catch.
         /// </summary>
-        IOPCGroup IOPCGroupIOConfigAssistant;
-        IOPCGroup IOPCGroupIOConfigLiquid;
-        IOPCGroup IOPCGroupIOConfigRubber;
-        IOPCGroup IOPCGroupIOConfigBanbury;
+        ISubGroup IOPCGroupIOConfigAssistant;
+        ISubGroup IOPCGroupIOConfigLiquid;
+        ISubGroup IOPCGroupIOConfigRubber;
+        ISubGroup IOPCGroupIOConfigBanbury;
         /// <summary>
         /// 主磅启用参数列表
         /// </summary>
