@@ -131,6 +131,9 @@ namespace Tests
 
             Until(() => plc["D100"] == 1250 && plc["D101"] == 56);
             Until(() => Equals(grid.Rows[0].Cells["IOValueM"].Value, 12.5) && Equals(grid.Rows[1].Cells["IOValueM"].Value, 5.6));
+            Edit(grid, 0, "IOValueM", "1.15");
+            Control<ToolStripMenuItem>(form, "tsmiSave").PerformClick();
+            Until(() => plc["D100"] == 115);
 
             var tabs = Control<TabControl>(form, "tabControl1");
             tabs.SelectedIndex = 1;

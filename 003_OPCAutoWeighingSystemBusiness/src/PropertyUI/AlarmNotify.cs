@@ -23,8 +23,9 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
         {
             // With no subscriber there is nothing to call, and the check avoids a
             // NullReferenceException.
-            if (PropertyChanged != null)
-                PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+            PropertyChangedEventHandler handler = PropertyChanged;
+            if (handler != null)
+                handler(this, new PropertyChangedEventArgs(propertyName));
         }
 
 
@@ -524,7 +525,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
         /// </summary>
         private bool _DeputyBlowerOverload = false;
         /// <summary>
-        /// Code A120, reported to listeners under AlarmEnum.TimeOut on ScaleNo 2.
+        /// Code A120, Overload, ScaleNo 2.
         /// </summary>
         public bool DeputyBlowerOverload
         {
@@ -549,7 +550,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.TimeOut, 0, (int)2, value, "A120", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.Overload, 0, (int)2, value, "A120", null);
                     }
                     _DeputyBlowerOverload = value;
                 }

@@ -24,8 +24,9 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
        /// </summary>
        private void OnPropertyChanged(string propertyName)
        {
-           if (PropertyChanged != null)
-               PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+           PropertyChangedEventHandler handler = PropertyChanged;
+           if (handler != null)
+               handler(this, new PropertyChangedEventArgs(propertyName));
        }
 
        private bool _ACall = false;

@@ -14,8 +14,9 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
 
       private void OnPropertyChanged(string propertyName)
       {
-          if (PropertyChanged != null)
-              PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+          PropertyChangedEventHandler handler = PropertyChanged;
+          if (handler != null)
+              handler(this, new PropertyChangedEventArgs(propertyName));
       }
 
 

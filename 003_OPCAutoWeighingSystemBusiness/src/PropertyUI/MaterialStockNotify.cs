@@ -59,8 +59,9 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
         private void OnPropertyChanged(string propertyName)
         {
             // Handlers run synchronously on the thread that called the setter.
-            if (Backer != null)
-                Backer(this, new PropertyChangedEventArgs(propertyName));
+            PropertyChangedEventHandler handler = Backer;
+            if (handler != null)
+                handler(this, new PropertyChangedEventArgs(propertyName));
         }
 
         /// <summary>

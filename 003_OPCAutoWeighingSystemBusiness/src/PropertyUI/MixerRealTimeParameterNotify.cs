@@ -54,8 +54,9 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
         private void OnPropertyChanged(string propertyName)
         {
             // Runs subscribers on the setter's thread.
-            if (Backer != null)
-                Backer(this, new PropertyChangedEventArgs(propertyName));
+            PropertyChangedEventHandler handler = Backer;
+            if (handler != null)
+                handler(this, new PropertyChangedEventArgs(propertyName));
         }
         /// <summary>
         /// 密炼机工单间隔

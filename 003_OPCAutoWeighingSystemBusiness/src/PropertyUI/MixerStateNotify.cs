@@ -52,8 +52,9 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
         private void OnPropertyChanged(string propertyName)
         {
             // Subscribers run synchronously on whatever thread writes the signal.
-            if (Backer != null)
-                Backer(this, new PropertyChangedEventArgs(propertyName));
+            PropertyChangedEventHandler handler = Backer;
+            if (handler != null)
+                handler(this, new PropertyChangedEventArgs(propertyName));
         }
 
         #region 密炼机状态信号

@@ -49,8 +49,9 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
         /// <param name="propertyName">属性名</param>
         private void OnPropertyChanged(string propertyName)
         {
-            if (Backer != null)
-                Backer(this, new PropertyChangedEventArgs(propertyName));
+            PropertyChangedEventHandler handler = Backer;
+            if (handler != null)
+                handler(this, new PropertyChangedEventArgs(propertyName));
         }
 
         #region 基础参数

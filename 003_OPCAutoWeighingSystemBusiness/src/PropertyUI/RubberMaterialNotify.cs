@@ -14,8 +14,9 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
         {
             // Raises the event only when a listener is attached, so a row with no binding does not
             // throw.
-            if (PropertyChanged != null)
-                PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+            PropertyChangedEventHandler handler = PropertyChanged;
+            if (handler != null)
+                handler(this, new PropertyChangedEventArgs(propertyName));
         }
 
 

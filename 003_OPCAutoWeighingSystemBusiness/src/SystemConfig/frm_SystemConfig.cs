@@ -886,12 +886,13 @@ namespace OPC.AutoWeighingSystem.Business.SystemConfig
                                 // OPC item.
                                 if (item.ClientHandle == (int)dgvr.Cells["ClientHandleM"].Value)
                                 {
-                                    // This is the inverse of the read scaling, and Floor
+                                    // This is the inverse of the read scaling, done in decimal
+                                    // so that 1.15 with 2 places gives 115, and Floor
                                     // truncates. For example, 12.345 with 2 places gives 1234.
                                     // With 1 place, −1.55 gives −16, because Floor goes toward
                                     // negative infinity. An empty cell is written as 0. Text is
                                     // parsed with the current culture.
-                                    item.Value = Math.Floor(double.Parse(dgvr.Cells["IOValueM"].Value == null ? "0" : dgvr.Cells["IOValueM"].Value.ToString()) * Math.Pow(10, item.DecimalDigit));
+                                    item.Value = Math.Floor((decimal)double.Parse(dgvr.Cells["IOValueM"].Value == null ? "0" : dgvr.Cells["IOValueM"].Value.ToString()) * (decimal)Math.Pow(10, item.DecimalDigit));
                                     break;
                                 }
                             }
@@ -909,7 +910,7 @@ namespace OPC.AutoWeighingSystem.Business.SystemConfig
                             {
                                 if (item.ClientHandle == (int)dgvr.Cells["ClientHandleA"].Value)
                                 {
-                                    item.Value = Math.Floor(double.Parse(dgvr.Cells["IOValueA"].Value == null ? "0" : dgvr.Cells["IOValueA"].Value.ToString()) * Math.Pow(10, item.DecimalDigit));
+                                    item.Value = Math.Floor((decimal)double.Parse(dgvr.Cells["IOValueA"].Value == null ? "0" : dgvr.Cells["IOValueA"].Value.ToString()) * (decimal)Math.Pow(10, item.DecimalDigit));
                                     break;
                                 }
                             }
@@ -925,7 +926,7 @@ namespace OPC.AutoWeighingSystem.Business.SystemConfig
                             {
                                 if (item.ClientHandle == (int)dgvr.Cells["ClientHandleL"].Value)
                                 {
-                                    item.Value = Math.Floor(double.Parse(dgvr.Cells["IOValueL"].Value == null ? "0" : dgvr.Cells["IOValueL"].Value.ToString()) * Math.Pow(10, item.DecimalDigit));
+                                    item.Value = Math.Floor((decimal)double.Parse(dgvr.Cells["IOValueL"].Value == null ? "0" : dgvr.Cells["IOValueL"].Value.ToString()) * (decimal)Math.Pow(10, item.DecimalDigit));
                                     break;
                                 }
                             }
@@ -941,7 +942,7 @@ namespace OPC.AutoWeighingSystem.Business.SystemConfig
                             {
                                 if (item.ClientHandle == (int)dgvr.Cells["ClientHandleR"].Value)
                                 {
-                                    item.Value = Math.Floor(double.Parse(dgvr.Cells["IOValueR"].Value == null ? "0" : dgvr.Cells["IOValueR"].Value.ToString()) * Math.Pow(10, item.DecimalDigit));
+                                    item.Value = Math.Floor((decimal)double.Parse(dgvr.Cells["IOValueR"].Value == null ? "0" : dgvr.Cells["IOValueR"].Value.ToString()) * (decimal)Math.Pow(10, item.DecimalDigit));
                                     break;
                                 }
                             }
@@ -957,7 +958,7 @@ namespace OPC.AutoWeighingSystem.Business.SystemConfig
                             {
                                 if (item.ClientHandle == (int)dgvr.Cells["ClientHandleB"].Value)
                                 {
-                                    item.Value = Math.Floor(double.Parse(dgvr.Cells["IOValueB"].Value == null ? "0" : dgvr.Cells["IOValueB"].Value.ToString()) * Math.Pow(10, item.DecimalDigit));
+                                    item.Value = Math.Floor((decimal)double.Parse(dgvr.Cells["IOValueB"].Value == null ? "0" : dgvr.Cells["IOValueB"].Value.ToString()) * (decimal)Math.Pow(10, item.DecimalDigit));
                                     break;
                                 }
                             }
