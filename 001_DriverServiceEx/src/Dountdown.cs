@@ -29,7 +29,6 @@ namespace DriverServiceEx
             if (timersTimer != null)
             {
                 // Stops the timer before raising the event, so it fires only once per Start.
-                timersTimer.Close();
                 timersTimer.Stop();
             }
             if (TimeElapsedComplete != null)
