@@ -77,33 +77,80 @@ namespace Tests
             plc.Start();
             plc["M10"] = 1;
             ISubServer server;
-            var channel = Line(plc, out server, Main());
+            var main = Main();
+            main.ListItems.AddRange(new[] { Point("Count", "D104", "Int32"), Point("Preset", "CN10", "Int16"), Point("Preset2", "CN11", "Int16") });
+            var channel = Line(plc, out server, main);
             server.Connect();
             var group = server.CreateGroup(channel, "Main");
             var items = group.DeviceGroup.ListItems;
             items[0].Value = 321.0;
             items[1].Value = 70000L;
             items[2].Value = "0";
+            items[3].Value = 100;
+            items[4].Value = 5;
+            items[5].Value = 6;
 
             var written = Await<Item[]>(done => { group.AsyncWriteComplete += (values, handle) => done(values); group.AsyncWrite(items.ToArray(), 1); });
 
-            Assert.Equal(3, written.Length);
+            Assert.Equal(6, written.Length);
             Assert.Equal(321, plc["D100"]);
             Assert.Equal(70000 & 0xFFFF, plc["D102"]);
             Assert.Equal(70000 >> 16, plc["D103"]);
             Assert.Equal(0, plc["M10"]);
+            Assert.Equal(100, plc["D104"]);
+            Assert.Equal(5, plc["CN10"]);
+            Assert.Equal(6, plc["CN11"]);
         }
 
         [Fact]
-        public void AddressesOfXYAndZRAreHexAndOfDDecimal()
+        public void WritesGoOutWhenNoItemIsReadByDefault()
+        {
+            plc.Start();
+            ISubServer server;
+            var main = Main();
+            main.ListItems.ForEach(item => item.DefaultReadFlag = false);
+            var channel = Line(plc, out server, main);
+            server.Connect();
+            var group = server.CreateGroup(channel, "Main");
+            var weight = group.DeviceGroup.ListItems[0];
+            Await<Item[]>(done => { group.AsyncReadComplete += (items, handle) => done(items); group.AsyncRead(null, 0); });
+
+            weight.Value = 42.0;
+            Await<Item[]>(done => { group.AsyncWriteComplete += (items, handle) => done(items); group.AsyncWrite(new[] { weight }, 1); });
+
+            Assert.Equal(42, plc["D100"]);
+        }
+
+        [Fact]
+        public void AValueWrittenWhileAnEarlierWriteIsInFlightLandsToo()
+        {
+            plc.Start();
+            ISubServer server;
+            var channel = Line(plc, out server, Main());
+            server.Connect();
+            var group = server.CreateGroup(channel, "Main");
+            var weight = group.DeviceGroup.ListItems[0];
+            // The stand-in reports a write before it replies, so the second value reaches the
+            // driver while the first is in flight.
+            plc.Written += line => { if (line == "write D100 = 1") { weight.Value = 2.0; group.AsyncWrite(new[] { weight }, 2); } };
+
+            weight.Value = 1.0;
+            group.AsyncWrite(new[] { weight }, 1);
+
+            Assert.True(SpinWait.SpinUntil(() => plc["D100"] == 2, TimeSpan.FromSeconds(10)));
+        }
+
+        [Fact]
+        public void AddressesOfXYWAndZRAreHexAndOfDDecimal()
         {
             plc.Start();
             plc["X1F"] = 1;
             plc["ZR26"] = 0;
             plc["ZR1A"] = 77;
             plc["D100"] = 5;
+            plc["W1A"] = 9;
             ISubServer server;
-            var group = new Group<Item> { Name = "Forms", ListItems = new List<Item> { Point("Input", "X1F", "Boolean", 0), Point("File", "ZR1A", "Int16"), Point("Data", "D100", "Int16") } };
+            var group = new Group<Item> { Name = "Forms", ListItems = new List<Item> { Point("Input", "X1F", "Boolean", 0), Point("File", "ZR1A", "Int16"), Point("Data", "D100", "Int16"), Point("Link", "W1A", "Int16") } };
             var channel = Line(plc, out server, group);
             server.Connect();
             var subGroup = server.CreateGroup(channel, "Forms");
@@ -113,6 +160,7 @@ namespace Tests
             Assert.True(read[0].BooleanValue);
             Assert.Equal(77, read[1].DecimalValue);
             Assert.Equal(5, read[2].DecimalValue);
+            Assert.Equal(9, read[3].DecimalValue);
         }
 
         [Fact]

@@ -310,9 +310,9 @@ namespace TeldaRel
                             rsItem.OperationFlag = (int)0;
                             rsItem.OperationLength = 0;
                         }
-                        // When nothing is left to read, flags are cleared but the phase is not
-                        // switched here. The switch happens in Operation_Complete after the last
-                        // batch.
+                        // When nothing is left to read, flags are cleared and the phase goes on to
+                        // writing, as it does in Operation_Complete after the last batch.
+                        isReadOrWrite = !isReadOrWrite;//读写切换
                         OperationTimer.Start();//如果结束返回,则继续定时器
                     }
                 }
@@ -342,8 +342,9 @@ namespace TeldaRel
                                     bool Value = false;
                                     // "True"/"False" map to 1/0. Any other text gives 1 only when
                                     // it is exactly "1", and a null WriteValue gives 0.
-                                    var cnv = bool.TryParse((item.WriteValue == null ? "0" : item.WriteValue).ToString(), out Value) ? Value == true ? 1 : 0 : item.WriteValue.ToString() == "1" ? 1 : 0;
+                                    var cnv = bool.TryParse((item.WriteValue == null ? "0" : item.WriteValue).ToString(), out Value) ? Value == true ? 1 : 0 : Convert.ToString(item.WriteValue) == "1" ? 1 : 0;
                                     ServerItem.Value = cnv;
+                                    ServerItem.WriteValue = item.WriteValue;
                                     callback.ItemValues.Add(ServerItem);
                                 }
                                 else
@@ -379,6 +380,7 @@ namespace TeldaRel
                                         ServerItem.AddressType = item.AddressType;
                                         // A word with no WriteValue writes "0000".
                                         ServerItem.Value = (item.WriteValue == null ? "0000" : item.WriteValue);
+                                        ServerItem.WriteValue = item.WriteValue;
                                         callback.ItemValues.Add(ServerItem);
                                         aNumber += 1;
                                     }
@@ -595,7 +597,12 @@ namespace TeldaRel
                                 {
                                     if (p.AddressType == nv.AddressType && p.AddressNumber == nv.AddressNumber)//判断是否为该请求响应变量
                                     {
-                                        p.WriteFlag = false;
+                                        // A value that WriteRun set while this one was in
+                                        // flight keeps its WriteFlag for the next write phase.
+                                        if (Equals(p.WriteValue, nv.WriteValue))
+                                        {
+                                            p.WriteFlag = false;
+                                        }
                                         p.OperationFlag = 1;
                                         var itemsValue = new SubItem();
                                         var listsItem = ServerItems.Where(sItem => sItem.Path == p.Path).ToList();
@@ -880,19 +887,20 @@ namespace TeldaRel
 
                                                         var intMatches1 = Regex.Matches(HexValue, string.Format(@"\w{1}{0}{2}", 4, "{", "}")).Cast<Match>().ToArray();
 
-                                                        // The parts are ordered by descending PathSort, so
-                                                        // the first four digits go to part 1 and the last
-                                                        // four to part 0. For 0x12345678, part 1 gets "1234"
-                                                        // and part 0 gets "5678", which matches the order
-                                                        // used when reads are joined.
-                                                        var iHangSubItemHexValues1 = ServerItems.Where(sItem => sItem.Path == iv.Path).OrderByDescending(sItem => sItem.PathSort).ToList();
+                                                        // The parts are ordered by PathSort and take the
+                                                        // 4-digit groups from the last, so the last four
+                                                        // digits go to part 0 and the first four to part 1.
+                                                        // For 0x12345678, part 0 gets "5678" and part 1 gets
+                                                        // "1234", which matches the order used when reads
+                                                        // are joined. A single word gets the last four.
+                                                        var iHangSubItemHexValues1 = ServerItems.Where(sItem => sItem.Path == iv.Path).OrderBy(sItem => sItem.PathSort).ToList();
                                                         if (iHangSubItemHexValues1 != null)
                                                         {
                                                             for (int ii = 0; ii < iHangSubItemHexValues1.Count; ii++)
                                                             {
                                                                 if (intMatches1.Count() > ii)
                                                                 {
-                                                                    iHangSubItemHexValues1[ii].WriteValue = intMatches1[ii];
+                                                                    iHangSubItemHexValues1[ii].WriteValue = intMatches1[intMatches1.Length - 1 - ii];
                                                                     iHangSubItemHexValues1[ii].WriteFlag = true;
                                                                 }
                                                             }
@@ -1171,7 +1179,7 @@ namespace TeldaRel
                         StartItem.OperationLength = 8192 - StartItem.AddressNumber;
                     }
                 }
-                else if (StartItem.AddressType == "R")
+                else if (StartItem.AddressType == "R" || StartItem.AddressType == "W")
                 {
                     if (StartItem.AddressNumber + 64 < 8191)
                     {
@@ -1408,6 +1416,7 @@ namespace TeldaRel
                             Item.AddressType = netCallBack.ItemValues[i].AddressType;
                             Item.AddressNumber = netCallBack.ItemValues[i].AddressNumber;
                             Item.Address = Item.AddressType + Item.AddressNumber.ToString().PadLeft(5, '0');
+                            Item.WriteValue = netCallBack.ItemValues[i].WriteValue;
                             items.Add(Item);
                         }
                     }
@@ -1479,11 +1488,11 @@ namespace TeldaRel
                 List<byte> commandList2 = new List<byte>();
                 for (int i = 0; i < itemValues.Length; i++)
                 {
-                    // CN values are packed as four bytes each and other types as two. The length
-                    // field above counts two bytes per value in both cases.
+                    // CN values, like the other types, are packed as two bytes each, as the length
+                    // field above counts them.
                     if (StartItem.AddressType == "CN")
                     {
-                        byte[] ItemValue = BitConverter.GetBytes(Convert.ToInt32(itemValues[i].ToString(), 16));
+                        byte[] ItemValue = BitConverter.GetBytes(Convert.ToInt16(itemValues[i].ToString(), 16));
                         commandList2.AddRange(ItemValue);
                     }
                     else
@@ -1532,6 +1541,7 @@ namespace TeldaRel
                             Item.AddressType = netCallBack.ItemValues[i].AddressType;
                             Item.AddressNumber = netCallBack.ItemValues[i].AddressNumber;
                             Item.Address = Item.AddressType + Item.AddressNumber.ToString().PadLeft(5, '0');
+                            Item.WriteValue = netCallBack.ItemValues[i].WriteValue;
                             items.Add(Item);
                         }
                     }
