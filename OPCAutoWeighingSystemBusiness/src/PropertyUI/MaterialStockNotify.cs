@@ -13,45 +13,8 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
     /// </summary>
     public class MaterialStockNotify : INotifyPropertyChanged, IDisposable
     {
-        /// <summary>
-        /// This is the single delegate behind PropertyChanged. The add and remove accessors replace
-        /// it with a compare-exchange loop, so subscribers attaching or detaching on different
-        /// threads do not overwrite each other's change.
-        /// </summary>
-        private PropertyChangedEventHandler Backer;
         /// 属性变更通知
-        public event PropertyChangedEventHandler PropertyChanged
-        {
-            add
-            {
-                // The loop reads the current list and builds a new one from that snapshot. It
-                // publishes the new list only if Backer still holds the snapshot. Otherwise it
-                // retries with the value that CompareExchange returned.
-                PropertyChangedEventHandler handler = Backer;
-                PropertyChangedEventHandler assumed;
-                do
-                {
-                    assumed = handler;
-                    PropertyChangedEventHandler temp = (PropertyChangedEventHandler)Delegate.Combine(assumed, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref Backer, temp, assumed);
-                }
-                while (handler != assumed);
-            }
-            remove
-            {
-                PropertyChangedEventHandler handler = Backer;
-                PropertyChangedEventHandler assumed;
-                do
-                {
-                    assumed = handler;
-                    // Removing a handler that is not in the list leaves the list unchanged.
-                    // Removing the last handler sets Backer to null.
-                    PropertyChangedEventHandler temp = (PropertyChangedEventHandler)Delegate.Remove(assumed, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref Backer, temp, assumed);
-                }
-                while (handler != assumed);
-            }
-        }
+        public event PropertyChangedEventHandler PropertyChanged;
         /// <summary>
         /// 属性变更处理
         /// </summary>
@@ -59,7 +22,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
         private void OnPropertyChanged(string propertyName)
         {
             // Handlers run synchronously on the thread that called the setter.
-            PropertyChangedEventHandler handler = Backer;
+            PropertyChangedEventHandler handler = PropertyChanged;
             if (handler != null)
                 handler(this, new PropertyChangedEventArgs(propertyName));
         }

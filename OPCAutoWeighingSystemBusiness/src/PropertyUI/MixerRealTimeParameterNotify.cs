@@ -12,41 +12,10 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
    /// </summary>
    public   class MixerRealTimeParameterNotify : INotifyPropertyChanged, IDisposable
     {
-        private PropertyChangedEventHandler Backer;
         /// <summary>
         /// 属性变更通知
         /// </summary>
-        public event PropertyChangedEventHandler PropertyChanged
-        {
-            add
-            {
-                // Lock-free subscribe: retry until Backer still holds the snapshot the new list
-                // was built from, so concurrent subscribers are not lost.
-                PropertyChangedEventHandler handler = Backer;
-                PropertyChangedEventHandler assumed;
-                do
-                {
-                    assumed = handler;
-                    PropertyChangedEventHandler temp = (PropertyChangedEventHandler)Delegate.Combine(assumed, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref Backer, temp, assumed);
-                }
-                while (handler != assumed);
-            }
-            remove
-            {
-                PropertyChangedEventHandler handler = Backer;
-                PropertyChangedEventHandler assumed;
-                do
-                {
-                    assumed = handler;
-                    // Delegate.Remove returns null once the last handler is gone, which the null
-                    // check in OnPropertyChanged relies on.
-                    PropertyChangedEventHandler temp = (PropertyChangedEventHandler)Delegate.Remove(assumed, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref Backer, temp, assumed);
-                }
-                while (handler != assumed);
-            }
-        }
+        public event PropertyChangedEventHandler PropertyChanged;
         /// <summary>
         /// 属性变更处理
         /// </summary>
@@ -54,7 +23,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
         private void OnPropertyChanged(string propertyName)
         {
             // Runs subscribers on the setter's thread.
-            PropertyChangedEventHandler handler = Backer;
+            PropertyChangedEventHandler handler = PropertyChanged;
             if (handler != null)
                 handler(this, new PropertyChangedEventArgs(propertyName));
         }

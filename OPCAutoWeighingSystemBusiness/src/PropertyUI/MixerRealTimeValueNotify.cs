@@ -12,44 +12,17 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
     /// </summary>
     public class MixerRealTimeValueNotify : INotifyPropertyChanged, IDisposable
     {
-        private PropertyChangedEventHandler Backer;
         /// <summary>
         /// 属性变更通知
         /// </summary>
-        public event PropertyChangedEventHandler PropertyChanged
-        {
-            add
-            {
-                PropertyChangedEventHandler handler = Backer;
-                PropertyChangedEventHandler assumed;
-                do
-                {
-                    assumed = handler;
-                    PropertyChangedEventHandler temp = (PropertyChangedEventHandler)Delegate.Combine(assumed, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref Backer, temp, assumed);
-                }
-                while (handler != assumed);
-            }
-            remove
-            {
-                PropertyChangedEventHandler handler = Backer;
-                PropertyChangedEventHandler assumed;
-                do
-                {
-                    assumed = handler;
-                    PropertyChangedEventHandler temp = (PropertyChangedEventHandler)Delegate.Remove(assumed, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref Backer, temp, assumed);
-                }
-                while (handler != assumed);
-            }
-        }
+        public event PropertyChangedEventHandler PropertyChanged;
         /// <summary>
         /// 属性变更处理
         /// </summary>
         /// <param name="propertyName">属性名</param>
         private void OnPropertyChanged(string propertyName)
         {
-            PropertyChangedEventHandler handler = Backer;
+            PropertyChangedEventHandler handler = PropertyChanged;
             if (handler != null)
                 handler(this, new PropertyChangedEventArgs(propertyName));
         }

@@ -12,39 +12,10 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
     /// </summary>
     public class MixerStateNotify : INotifyPropertyChanged
     {
-        private PropertyChangedEventHandler Backer;
         /// <summary>
         /// 属性变更通知
         /// </summary>
-        public event PropertyChangedEventHandler PropertyChanged
-        {
-            add
-            {
-                // Compare-exchange retry: a handler is published only if Backer has not changed
-                // since it was read.
-                PropertyChangedEventHandler handler = Backer;
-                PropertyChangedEventHandler assumed;
-                do
-                {
-                    assumed = handler;
-                    PropertyChangedEventHandler temp = (PropertyChangedEventHandler)Delegate.Combine(assumed, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref Backer, temp, assumed);
-                }
-                while (handler != assumed);
-            }
-            remove
-            {
-                PropertyChangedEventHandler handler = Backer;
-                PropertyChangedEventHandler assumed;
-                do
-                {
-                    assumed = handler;
-                    PropertyChangedEventHandler temp = (PropertyChangedEventHandler)Delegate.Remove(assumed, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref Backer, temp, assumed);
-                }
-                while (handler != assumed);
-            }
-        }
+        public event PropertyChangedEventHandler PropertyChanged;
         /// <summary>
         /// 属性变更处理
         /// </summary>
@@ -52,7 +23,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
         private void OnPropertyChanged(string propertyName)
         {
             // Subscribers run synchronously on whatever thread writes the signal.
-            PropertyChangedEventHandler handler = Backer;
+            PropertyChangedEventHandler handler = PropertyChanged;
             if (handler != null)
                 handler(this, new PropertyChangedEventArgs(propertyName));
         }

@@ -5,48 +5,16 @@ using System.ComponentModel;
 namespace OPC.AutoWeighingSystem.Business.PropertyUI
 {
     /// <summary>
-    /// 出片机技术参数
+    /// 出片机技术参数. Sheet-out machine data. Unlike the other holders in this folder, every setter
+    /// compares first and notifies only on a real change, so polling the same value repeatedly
+    /// raises nothing.
     /// </summary>
     public class RubberMachineParameterNotify : INotifyPropertyChanged, IDisposable
     {
         /// <summary>
-        /// Sheet-out machine data. Unlike the other holders in this folder, every setter compares
-        /// first and notifies only on a real change, so polling the same value repeatedly raises
-        /// nothing.
-        /// </summary>
-        private PropertyChangedEventHandler Backer;
-        /// <summary>
         /// 属性变更通知
         /// </summary>
-        public event PropertyChangedEventHandler PropertyChanged
-        {
-            add
-            {
-                // Same lock-free add as elsewhere: retry until no other thread has changed Backer
-                // between the read and the swap.
-                PropertyChangedEventHandler handler = Backer;
-                PropertyChangedEventHandler assumed;
-                do
-                {
-                    assumed = handler;
-                    PropertyChangedEventHandler temp = (PropertyChangedEventHandler)Delegate.Combine(assumed, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref Backer, temp, assumed);
-                }
-                while (handler != assumed);
-            }
-            remove
-            {
-                PropertyChangedEventHandler handler = Backer;
-                PropertyChangedEventHandler assumed;
-                do
-                {
-                    assumed = handler;
-                    PropertyChangedEventHandler temp = (PropertyChangedEventHandler)Delegate.Remove(assumed, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref Backer, temp, assumed);
-                }
-                while (handler != assumed);
-            }
-        }
+        public event PropertyChangedEventHandler PropertyChanged;
         /// <summary>
         /// 属性变更处理
         /// </summary>
@@ -54,7 +22,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
         private void OnPropertyChanged(string propertyName)
         {
             // Raised only from the change checks below, on the setter's thread.
-            PropertyChangedEventHandler handler = Backer;
+            PropertyChangedEventHandler handler = PropertyChanged;
             if (handler != null)
                 handler(this, new PropertyChangedEventArgs(propertyName));
         }
