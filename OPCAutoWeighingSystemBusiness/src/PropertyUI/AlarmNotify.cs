@@ -133,7 +133,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                         // The new state goes out in AlarmFlag. Inside a handler HostTimeout still
                         // returns the old value, because the field is written only after this
                         // call. ChannelNo is always 0 and obj always null in this class.
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.TimeOut, 0, (int)1, value, "A085", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.TimeOut, 0, 1, value, "A085", null);
                     }
                     // Written last. If a handler throws, the field keeps its old value, and the
                     // next assignment of the same value repeats the whole sequence.
@@ -176,7 +176,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.Overload, 0, (int)1, value, "A086", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.Overload, 0, 1, value, "A086", null);
                     }
                     _HostBlowerOverload = value;
                 }
@@ -217,7 +217,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.Overload, 0, (int)1, value, "A087", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.Overload, 0, 1, value, "A087", null);
                     }
                     _HostVibrationMotorOverload = value;
                 }
@@ -258,7 +258,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)1, value, "A088", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 1, value, "A088", null);
                     }
                     _HostSaidReadValueOverRange = value;
                 }
@@ -302,7 +302,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)1, value, "A089", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 1, value, "A089", null);
                     }
                     _HostCommunicationAnomaly = value;
                 }
@@ -343,7 +343,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.Overload, 0, (int)1, value, "A090", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.Overload, 0, 1, value, "A090", null);
                     }
                     _HostMiddleBucketMotionMotorOverload = value;
                 }
@@ -384,7 +384,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.Overload, 0, (int)1, value, "A091", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.Overload, 0, 1, value, "A091", null);
                     }
                     _HostMotorOverload = value;
                 }
@@ -425,7 +425,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.Overload, 0, (int)1, value, "A092", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.Overload, 0, 1, value, "A092", null);
                     }
                     _HostScrap = value;
                 }
@@ -468,7 +468,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)1, value, "A093", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 1, value, "A093", null);
                     }
                     _HostmiddleBucketScrap = value;
                 }
@@ -509,7 +509,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.TimeOut, 0, (int)2, value, "A119", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.TimeOut, 0, 2, value, "A119", null);
                     }
                     _DeputyTimeout = value;
                 }
@@ -550,7 +550,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.Overload, 0, (int)2, value, "A120", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.Overload, 0, 2, value, "A120", null);
                     }
                     _DeputyBlowerOverload = value;
                 }
@@ -591,7 +591,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.Overload, 0, (int)2, value, "A121", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.Overload, 0, 2, value, "A121", null);
                     }
                     _DeputyVibrationMotorOverload = value;
                 }
@@ -632,7 +632,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)2, value, "A122", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 2, value, "A122", null);
                     }
                     _DeputySaidReadValueOverRange = value;
                 }
@@ -676,7 +676,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)2, value, "A123", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 2, value, "A123", null);
                     }
                     _DeputyCommunicationAnomaly = value;
                 }
@@ -717,7 +717,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.Overload, 0, (int)2, value, "A124", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.Overload, 0, 2, value, "A124", null);
                     }
                     _DeputyMiddleBucketMotionMotorOverload = value;
                 }
@@ -760,7 +760,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.Overload, 0, (int)2, value, "A125", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.Overload, 0, 2, value, "A125", null);
                     }
                     _DeputyHostMotorOverload = value;
                 }
@@ -801,7 +801,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.Overload, 0, (int)2, value, "A126", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.Overload, 0, 2, value, "A126", null);
                     }
                     _DeputyScrap = value;
                 }
@@ -844,7 +844,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.Overload, 0, (int)2, value, "A127", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.Overload, 0, 2, value, "A127", null);
                     }
                     _DeputymiddleBucketScrap = value;
                 }
@@ -886,7 +886,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.TimeOut, 0, (int)3, value, "A153", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.TimeOut, 0, 3, value, "A153", null);
                     }
                     _LiquidTimeout = value;
                 }
@@ -928,7 +928,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.Overload, 0, (int)3, value, "A154", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.Overload, 0, 3, value, "A154", null);
                     }
                     _LiquidMotorOverload = value;
                 }
@@ -971,7 +971,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.Overload, 0, (int)100, value, "A155", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.Overload, 0, 100, value, "A155", null);
                     }
                     _StressShortage = value;
                 }
@@ -1015,7 +1015,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.Overload, 0, (int)3, value, "A156", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.Overload, 0, 3, value, "A156", null);
                     }
                     _LiquidSaidReadValueOverRange = value;
                 }
@@ -1059,7 +1059,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)3, value, "A157", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 3, value, "A157", null);
                     }
                     _LiquidCommunicationAnomaly = value;
                 }
@@ -1102,7 +1102,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)100, value, "A158", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 100, value, "A158", null);
                     }
                     _EmergencyStop = value;
                 }
@@ -1143,7 +1143,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)3, value, "A159", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 3, value, "A159", null);
                     }
                     _LiquidScrap = value;
                 }
@@ -1185,7 +1185,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)3, value, "A160", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 3, value, "A160", null);
                     }
                     _LiquidmiddleBucketScrap = value;
                 }
@@ -1228,7 +1228,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, (int)1, value, "A095", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, 1, value, "A095", null);
                     }
                     _HostMeteringOverproof_NO_1 = value;
                 }
@@ -1269,7 +1269,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, (int)1, value, "A096", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, 1, value, "A096", null);
                     }
                     _HostMeteringOverproof_NO_2 = value;
                 }
@@ -1310,7 +1310,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, (int)1, value, "A097", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, 1, value, "A097", null);
                     }
                     _HostMeteringOverproof_NO_3 = value;
                 }
@@ -1351,7 +1351,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, (int)1, value, "A098", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, 1, value, "A098", null);
                     }
                     _HostMeteringOverproof_NO_4 = value;
                 }
@@ -1392,7 +1392,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, (int)1, value, "A099", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, 1, value, "A099", null);
                     }
                     _HostMeteringOverproof_NO_5 = value;
                 }
@@ -1433,7 +1433,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, (int)1, value, "A100", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, 1, value, "A100", null);
                     }
                     _HostMeteringOverproof_NO_6 = value;
                 }
@@ -1474,7 +1474,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, (int)1, value, "A101", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, 1, value, "A101", null);
                     }
                     _HostMeteringOverproof_NO_7 = value;
                 }
@@ -1515,7 +1515,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, (int)1, value, "A102", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, 1, value, "A102", null);
                     }
                     _HostMeteringOverproof_NO_8 = value;
                 }
@@ -1556,7 +1556,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, (int)1, value, "A103", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, 1, value, "A103", null);
                     }
                     _HostMeteringOverproof_NO_9 = value;
                 }
@@ -1597,7 +1597,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, (int)1, value, "A104", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, 1, value, "A104", null);
                     }
                     _HostMeteringOverproof_NO_10 = value;
                 }
@@ -1638,7 +1638,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, (int)1, value, "A105", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, 1, value, "A105", null);
                     }
                     _HostMeteringOverproof_NO_11 = value;
                 }
@@ -1679,7 +1679,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, (int)1, value, "A106", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, 1, value, "A106", null);
                     }
                     _HostMeteringOverproof_NO_12 = value;
                 }
@@ -1722,7 +1722,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, (int)2, value, "A129", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, 2, value, "A129", null);
                     }
                     _DeputyMeteringOverproof_NO_1 = value;
                 }
@@ -1763,7 +1763,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, (int)2, value, "A130", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, 2, value, "A130", null);
                     }
                     _DeputyMeteringOverproof_NO_2 = value;
                 }
@@ -1804,7 +1804,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, (int)2, value, "A131", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, 2, value, "A131", null);
                     }
                     _DeputyMeteringOverproof_NO_3 = value;
                 }
@@ -1845,7 +1845,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, (int)2, value, "A132", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, 2, value, "A132", null);
                     }
                     _DeputyMeteringOverproof_NO_4 = value;
                 }
@@ -1886,7 +1886,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, (int)2, value, "A133", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, 2, value, "A133", null);
                     }
                     _DeputyMeteringOverproof_NO_5 = value;
                 }
@@ -1927,7 +1927,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, (int)2, value, "A134", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, 2, value, "A134", null);
                     }
                     _DeputyMeteringOverproof_NO_6 = value;
                 }
@@ -1968,7 +1968,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, (int)2, value, "A135", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, 2, value, "A135", null);
                     }
                     _DeputyMeteringOverproof_NO_7 = value;
                 }
@@ -2009,7 +2009,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, (int)2, value, "A136", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, 2, value, "A136", null);
                     }
                     _DeputyMeteringOverproof_NO_8 = value;
                 }
@@ -2050,7 +2050,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, (int)2, value, "A137", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, 2, value, "A137", null);
                     }
                     _DeputyMeteringOverproof_NO_9 = value;
                 }
@@ -2091,7 +2091,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, (int)2, value, "A138", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, 2, value, "A138", null);
                     }
                     _DeputyMeteringOverproof_NO_10 = value;
                 }
@@ -2132,7 +2132,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, (int)2, value, "A139", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, 2, value, "A139", null);
                     }
                     _DeputyMeteringOverproof_NO_11 = value;
                 }
@@ -2173,7 +2173,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, (int)2, value, "A140", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, 2, value, "A140", null);
                     }
                     _DeputyMeteringOverproof_NO_12 = value;
                 }
@@ -2217,7 +2217,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, (int)3, value, "A162", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, 3, value, "A162", null);
                     }
                     _LiquidMeteringOverproof_NO_1 = value;
                 }
@@ -2258,7 +2258,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, (int)3, value, "A163", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, 3, value, "A163", null);
                     }
                     _LiquidMeteringOverproof_NO_2 = value;
                 }
@@ -2299,7 +2299,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, (int)3, value, "A164", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, 3, value, "A164", null);
                     }
                     _LiquidMeteringOverproof_NO_3 = value;
                 }
@@ -2340,7 +2340,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, (int)3, value, "A165", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, 3, value, "A165", null);
                     }
                     _LiquidMeteringOverproof_NO_4 = value;
                 }
@@ -2381,7 +2381,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, (int)3, value, "A166", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, 3, value, "A166", null);
                     }
                     _LiquidMeteringOverproof_NO_5 = value;
                 }
@@ -2422,7 +2422,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, (int)3, value, "A167", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, 3, value, "A167", null);
                     }
                     _LiquidMeteringOverproof_NO_6 = value;
                 }
@@ -2463,7 +2463,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, (int)3, value, "A168", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, 3, value, "A168", null);
                     }
                     _LiquidMeteringOverproof_NO_7 = value;
                 }
@@ -2504,7 +2504,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, (int)3, value, "A169", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, 3, value, "A169", null);
                     }
                     _LiquidMeteringOverproof_NO_8 = value;
                 }
@@ -2545,7 +2545,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, (int)3, value, "A170", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, 3, value, "A170", null);
                     }
                     _LiquidMeteringOverproof_NO_9 = value;
                 }
@@ -2586,7 +2586,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, (int)3, value, "A171", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, 3, value, "A171", null);
                     }
                     _LiquidMeteringOverproof_NO_10 = value;
                 }
@@ -2627,7 +2627,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, (int)3, value, "A172", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, 3, value, "A172", null);
                     }
                     _LiquidMeteringOverproof_NO_11 = value;
                 }
@@ -2668,7 +2668,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, (int)3, value, "A173", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, 3, value, "A173", null);
                     }
                     _LiquidMeteringOverproof_NO_12 = value;
                 }
@@ -2712,7 +2712,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, (int)100, value, "A107", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, 100, value, "A107", null);
                     }
                     _OneAreaLowDataLevel_NO_1 = value;
                 }
@@ -2753,7 +2753,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, (int)100, value, "A108", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, 100, value, "A108", null);
                     }
                     _OneAreaLowDataLevel_NO_2 = value;
                 }
@@ -2794,7 +2794,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, (int)100, value, "A109", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, 100, value, "A109", null);
                     }
                     _OneAreaLowDataLevel_NO_3 = value;
                 }
@@ -2835,7 +2835,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, (int)100, value, "A110", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, 100, value, "A110", null);
                     }
                     _OneAreaLowDataLevel_NO_4 = value;
                 }
@@ -2876,7 +2876,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, (int)100, value, "A111", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, 100, value, "A111", null);
                     }
                     _OneAreaLowDataLevel_NO_5 = value;
                 }
@@ -2917,7 +2917,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, (int)100, value, "A112", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, 100, value, "A112", null);
                     }
                     _OneAreaLowDataLevel_NO_6 = value;
                 }
@@ -2958,7 +2958,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, (int)100, value, "A113", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, 100, value, "A113", null);
                     }
                     _OneAreaLowDataLevel_NO_7 = value;
                 }
@@ -2999,7 +2999,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, (int)100, value, "A114", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, 100, value, "A114", null);
                     }
                     _OneAreaLowDataLevel_NO_8 = value;
                 }
@@ -3040,7 +3040,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, (int)100, value, "A115", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, 100, value, "A115", null);
                     }
                     _OneAreaLowDataLevel_NO_9 = value;
                 }
@@ -3081,7 +3081,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, (int)100, value, "A116", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, 100, value, "A116", null);
                     }
                     _OneAreaLowDataLevel_NO_10 = value;
                 }
@@ -3122,7 +3122,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, (int)100, value, "A117", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, 100, value, "A117", null);
                     }
                     _OneAreaLowDataLevel_NO_11 = value;
                 }
@@ -3163,7 +3163,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, (int)100, value, "A118", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, 100, value, "A118", null);
                     }
                     _OneAreaLowDataLevel_NO_12 = value;
                 }
@@ -3206,7 +3206,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, (int)100, value, "A174", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, 100, value, "A174", null);
                     }
                     _OneAreaLiquidLowDataLevel_NO_1 = value;
                 }
@@ -3247,7 +3247,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, (int)100, value, "A175", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, 100, value, "A175", null);
                     }
                     _OneAreaLiquidLowDataLevel_NO_2 = value;
                 }
@@ -3288,7 +3288,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, (int)100, value, "A176", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, 100, value, "A176", null);
                     }
                     _OneAreaLiquidLowDataLevel_NO_3 = value;
                 }
@@ -3329,7 +3329,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, (int)100, value, "A177", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, 100, value, "A177", null);
                     }
                     _OneAreaLiquidLowDataLevel_NO_4 = value;
                 }
@@ -3370,7 +3370,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, (int)100, value, "A178", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, 100, value, "A178", null);
                     }
                     _OneAreaLiquidLowDataLevel_NO_5 = value;
                 }
@@ -3411,7 +3411,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, (int)100, value, "A179", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, 100, value, "A179", null);
                     }
                     _OneAreaLiquidLowDataLevel_NO_6 = value;
                 }
@@ -3452,7 +3452,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, (int)100, value, "A180", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, 100, value, "A180", null);
                     }
                     _OneAreaLiquidLowDataLevel_NO_7 = value;
                 }
@@ -3493,7 +3493,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, (int)100, value, "A181", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, 100, value, "A181", null);
                     }
                     _OneAreaLiquidLowDataLevel_NO_8 = value;
                 }
@@ -3536,7 +3536,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, (int)100, value, "A141", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, 100, value, "A141", null);
                     }
                     _TwoAreaLowDataLevel_NO_1 = value;
                 }
@@ -3577,7 +3577,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, (int)100, value, "A142", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, 100, value, "A142", null);
                     }
                     _TwoAreaLowDataLevel_NO_2 = value;
                 }
@@ -3618,7 +3618,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, (int)100, value, "A143", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, 100, value, "A143", null);
                     }
                     _TwoAreaLowDataLevel_NO_3 = value;
                 }
@@ -3661,7 +3661,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)100, value, "A144", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 100, value, "A144", null);
                     }
                     _TwoAreaLowDataLevel_NO_4 = value;
                 }
@@ -3702,7 +3702,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)100, value, "A145", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 100, value, "A145", null);
                     }
                     _TwoAreaLowDataLevel_NO_5 = value;
                 }
@@ -3743,7 +3743,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)100, value, "A146", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 100, value, "A146", null);
                     }
                     _TwoAreaLowDataLevel_NO_6 = value;
                 }
@@ -3784,7 +3784,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)100, value, "A147", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 100, value, "A147", null);
                     }
                     _TwoAreaLowDataLevel_NO_7 = value;
                 }
@@ -3825,7 +3825,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)100, value, "A148", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 100, value, "A148", null);
                     }
                     _TwoAreaLowDataLevel_NO_8 = value;
                 }
@@ -3866,7 +3866,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)100, value, "A149", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 100, value, "A149", null);
                     }
                     _TwoAreaLowDataLevel_NO_9 = value;
                 }
@@ -3907,7 +3907,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)100, value, "A150", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 100, value, "A150", null);
                     }
                     _TwoAreaLowDataLevel_NO_10 = value;
                 }
@@ -3948,7 +3948,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)100, value, "A151", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 100, value, "A151", null);
                     }
                     _TwoAreaLowDataLevel_NO_11 = value;
                 }
@@ -3989,7 +3989,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)100, value, "A152", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 100, value, "A152", null);
                     }
                     _TwoAreaLowDataLevel_NO_12 = value;
                 }
@@ -4034,7 +4034,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)100, value, "A207", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 100, value, "A207", null);
                     }
                     _TwoAreaLiquidLowDataLevel_NO_1 = value;
                 }
@@ -4075,7 +4075,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)100, value, "A208", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 100, value, "A208", null);
                     }
                     _TwoAreaLiquidLowDataLevel_NO_2 = value;
                 }
@@ -4116,7 +4116,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)100, value, "A209", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 100, value, "A209", null);
                     }
                     _TwoAreaLiquidLowDataLevel_NO_3 = value;
                 }
@@ -4157,7 +4157,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)100, value, "A210", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 100, value, "A210", null);
                     }
                     _TwoAreaLiquidLowDataLevel_NO_4 = value;
                 }
@@ -4198,7 +4198,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)100, value, "A211", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 100, value, "A211", null);
                     }
                     _TwoAreaLiquidLowDataLevel_NO_5 = value;
                 }
@@ -4239,7 +4239,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)100, value, "A212", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 100, value, "A212", null);
                     }
                     _TwoAreaLiquidLowDataLevel_NO_6 = value;
                 }
@@ -4280,7 +4280,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)100, value, "A213", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 100, value, "A213", null);
                     }
                     _TwoAreaLiquidLowDataLevel_NO_7 = value;
                 }
@@ -4321,7 +4321,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)100, value, "A214", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 100, value, "A214", null);
                     }
                     _TwoAreaLiquidLowDataLevel_NO_8 = value;
                 }
@@ -4363,7 +4363,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)100, value, "A182", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 100, value, "A182", null);
                     }
                     _OneAreaControlBoxError = value;
                 }
@@ -4404,7 +4404,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)100, value, "A183", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 100, value, "A183", null);
                     }
                     _OneAreaVibrationMotorOverload = value;
                 }
@@ -4445,7 +4445,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)100, value, "A184", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 100, value, "A184", null);
                     }
                     _OneAreaStirMotorOverload = value;
                 }
@@ -4486,7 +4486,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)100, value, "A185", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 100, value, "A185", null);
                     }
                     _OneAreaOilingMotorOverload = value;
                 }
@@ -4528,7 +4528,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)100, value, "A226", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 100, value, "A226", null);
                     }
                     _DustCollectorMotorOfZoneOneOverload = value;
                 }
@@ -4569,7 +4569,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)100, value, "A227", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 100, value, "A227", null);
                     }
                     _DustCollectorMotorOfZoneTwoOverload = value;
                 }
@@ -4612,7 +4612,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)100, value, "A215", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 100, value, "A215", null);
                     }
                     _TwoAreaControlBoxError = value;
                 }
@@ -4653,7 +4653,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)100, value, "A216", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 100, value, "A216", null);
                     }
                     _TwoAreaVibrationMotorOverload = value;
                 }
@@ -4694,7 +4694,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)100, value, "A217", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 100, value, "A217", null);
                     }
                     _TwoAreaStirMotorOverload = value;
                 }
@@ -4735,7 +4735,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)100, value, "A218", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 100, value, "A218", null);
                     }
                     _TwoAreaOilingMotorOverload = value;
                 }
@@ -4777,7 +4777,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)100, value, "A186", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 100, value, "A186", null);
                     }
                     _OneAreaPrecipitronFull = value;
                 }
@@ -4818,7 +4818,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)100, value, "A187", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 100, value, "A187", null);
                     }
                     _TwoAreaPrecipitronFull = value;
                 }
@@ -4860,7 +4860,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)100, value, "A188", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 100, value, "A188", null);
                     }
                     _A_LineFeedOverload = value;
                 }
@@ -4901,7 +4901,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)100, value, "A189", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 100, value, "A189", null);
                     }
                     _B_LineFeedOverload = value;
                 }
@@ -4943,7 +4943,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)100, value, "A190", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 100, value, "A190", null);
                     }
                     _A_LinePowderPartialError = value;
                 }
@@ -4985,7 +4985,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)100, value, "A192", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 100, value, "A192", null);
                     }
                     _B_LinePowderPartialError = value;
                 }
@@ -5028,7 +5028,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)100, value, "A191", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 100, value, "A191", null);
                     }
                     _A_LineLiquidPartialError = value;
                 }
@@ -5069,7 +5069,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)100, value, "A193", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 100, value, "A193", null);
                     }
                     _B_LineLiquidPartialError = value;
                 }
@@ -5111,7 +5111,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)100, value, "A194", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 100, value, "A194", null);
                     }
                     _HostFanOverload = value;
                 }
@@ -5152,7 +5152,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)100, value, "A195", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 100, value, "A195", null);
                     }
                     _DeputyFanOverload = value;
                 }
@@ -5193,7 +5193,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)1, value, "A196", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 1, value, "A196", null);
                     }
                     _HostDischargeError = value;
                 }
@@ -5235,7 +5235,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)1, value, "A197", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 1, value, "A197", null);
                     }
                     _HostMiddleBucketDischargeError = value;
                 }
@@ -5278,7 +5278,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)2, value, "A198", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 2, value, "A198", null);
                     }
                     _DeputyDischargeError = value;
                 }
@@ -5320,7 +5320,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)2, value, "A199", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 2, value, "A199", null);
                     }
                     _DeputyMiddleBucketDischargeError = value;
                 }
@@ -5365,7 +5365,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)3, value, "A200", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 3, value, "A200", null);
                     }
                     _LiquidDischargeError = value;
                 }
@@ -5407,7 +5407,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)3, value, "A201", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 3, value, "A201", null);
                     }
                     _LiquidMiddleBucketDischargeError = value;
                 }
@@ -5451,7 +5451,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)100, value, "A202", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 100, value, "A202", null);
                     }
                     _OneAreaMaterialBoxCommunicationError = value;
                 }
@@ -5493,7 +5493,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)100, value, "A204", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 100, value, "A204", null);
                     }
                     _TwoAreaMaterialBoxCommunicationError = value;
                 }
@@ -5534,7 +5534,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)100, value, "A203", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 100, value, "A203", null);
                     }
                     _OneAreaValveBoxCommunicationError = value;
                 }
@@ -5575,7 +5575,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)100, value, "A205", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 100, value, "A205", null);
                     }
                     _TwoAreaValveBoxCommunicationError = value;
                 }
@@ -5663,7 +5663,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)0, value, "A219", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 0, value, "A219", null);
                     }
                     _RubberEmergencyStop = value;
                 }
@@ -5704,7 +5704,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)0, value, "A220", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 0, value, "A220", null);
                     }
                     _RubberMotorOverload1 = value;
                 }
@@ -5746,7 +5746,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)0, value, "A221", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 0, value, "A221", null);
                     }
                     _RubberMotorOverload2 = value;
                 }
@@ -5787,7 +5787,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)0, value, "A222", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 0, value, "A222", null);
                     }
                     _RubberMotorOverload3 = value;
                 }
@@ -5829,7 +5829,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)0, value, "A223", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 0, value, "A223", null);
                     }
                     _RubberScrap = value;
                 }
@@ -5871,7 +5871,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)0, value, "A224", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 0, value, "A224", null);
                     }
                     _RubberDeliveryScrap = value;
                 }
@@ -5913,7 +5913,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)0, value, "A225", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 0, value, "A225", null);
                     }
                     _RubberMeasurementTimeout = value;
                 }
@@ -5955,7 +5955,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)0, value, "A206", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 0, value, "A206", null);
                     }
                     _RubberCommunicationError = value;
                 }
@@ -6044,7 +6044,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)10, value, "A300", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 10, value, "A300", null);
                     }
                     _MixerRubberFeedingGateAbnormal = value;
                 }
@@ -6086,7 +6086,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)10, value, "A301", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 10, value, "A301", null);
                     }
                     _MixerTopRamAbnormal = value;
                 }
@@ -6128,7 +6128,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)10, value, "A302", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 10, value, "A302", null);
                     }
                     _MixerDischargeGateAbnormal = value;
                 }
@@ -6170,7 +6170,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)10, value, "A303", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 10, value, "A303", null);
                     }
                     _MixerDischargeGateBoltAbnormal = value;
                 }
@@ -6212,7 +6212,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)10, value, "A304", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 10, value, "A304", null);
                     }
                     _MixerTemperatureTooHigh = value;
                 }
@@ -6254,7 +6254,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)10, value, "A305", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 10, value, "A305", null);
                     }
                     _MixerCurrentTooHigh = value;
                 }
@@ -6297,7 +6297,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)10, value, "A306", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 10, value, "A306", null);
                     }
                     _MixerCommunicationAbnormal = value;
                 }
@@ -6339,7 +6339,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)10, value, "A307", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 10, value, "A307", null);
                     }
                     _MixerPowerTooHigh = value;
                 }
@@ -6381,7 +6381,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)10, value, "A308", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 10, value, "A308", null);
                     }
                     _ConditionsNotSatisfied = value;
                 }
@@ -6423,7 +6423,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)10, value, "A309", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 10, value, "A309", null);
                     }
                     _MixerHighCommunicationAbnormal = value;
                 }
@@ -6465,7 +6465,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)10, value, "A315", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 10, value, "A315", null);
                     }
                     _MixerHostMotorStop = value;
                 }
@@ -6507,7 +6507,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)10, value, "A312", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 10, value, "A312", null);
                     }
                     _MixerTopRamUpNoEnough = value;
                 }
@@ -6549,7 +6549,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)10, value, "A311", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 10, value, "A311", null);
                     }
                     _MixerFeedingDoorNoOpenEnough = value;
                 }
@@ -6592,7 +6592,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)10, value, "A313", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 10, value, "A313", null);
                     }
                     _MixerDischargeDoorNoOPenEnough = value;
                 }
@@ -6633,7 +6633,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)10, value, "A314", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 10, value, "A314", null);
                     }
                     _MixerAdvanceNotPlace = value;
                 }
@@ -6676,7 +6676,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)10, value, "A310", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 10, value, "A310", null);
                     }
                     _MixerControlMode = value;
                 }
@@ -6710,7 +6710,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                         // OPCConnectionState, ChannelNo 0, ScaleNo 100 and AlarmNo "000". The
                         // field is written afterwards, so a handler that reads the getter sees the
                         // previous state.
-                        ScaleStateEvent(Common.SystemManage.SystemEnum.AlarmEnum.None, Common.SystemManage.SystemEnum.AlarmMessageEnum.OPCConnectionState, (int)0, (int)100, value, "000", null);
+                        ScaleStateEvent(Common.SystemManage.SystemEnum.AlarmEnum.None, Common.SystemManage.SystemEnum.AlarmMessageEnum.OPCConnectionState, 0, 100, value, "000", null);
                     }
                     _OPCConnectionState = value;
                 }
@@ -6753,7 +6753,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)100, value, "A400", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 100, value, "A400", null);
                     }
                     _TheMainFanMotorOverload_01 = value;
                 }
@@ -6794,7 +6794,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)100, value, "A401", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 100, value, "A401", null);
                     }
                     _TheMainFanMotorOverload_02 = value;
                 }
@@ -6835,7 +6835,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)100, value, "A402", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 100, value, "A402", null);
                     }
                     _TheMainFanMotorOverload_03 = value;
                 }
@@ -6876,7 +6876,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)100, value, "A403", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 100, value, "A403", null);
                     }
                     _TheDeputyFanMotorOverload_01 = value;
                 }
@@ -6917,7 +6917,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)100, value, "A404", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 100, value, "A404", null);
                     }
                     _TheDeputyFanMotorOverload_02 = value;
                 }
@@ -6958,7 +6958,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)100, value, "A405", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 100, value, "A405", null);
                     }
                     _TheDeputyFanMotorOverload_03 = value;
                 }
@@ -6999,7 +6999,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)100, value, "A406", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 100, value, "A406", null);
                     }
                     _TheMainFanPressureOverload_01 = value;
                 }
@@ -7040,7 +7040,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)100, value, "A407", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 100, value, "A407", null);
                     }
                     _TheMainFanPressureOverload_02 = value;
                 }
@@ -7081,7 +7081,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)100, value, "A408", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 100, value, "A408", null);
                     }
                     _TheMainFanPressureOverload_03 = value;
                 }
@@ -7122,7 +7122,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)100, value, "A409", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 100, value, "A409", null);
                     }
                     _TheDeputyFanPressureOverload_01 = value;
                 }
@@ -7163,7 +7163,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)100, value, "A410", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 100, value, "A410", null);
                     }
                     _TheDeputyFanPressureOverload_02 = value;
                 }
@@ -7204,7 +7204,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)100, value, "A411", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 100, value, "A411", null);
                     }
                     _TheDeputyFanPressureOverload_03 = value;
                 }
@@ -7245,7 +7245,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)100, value, "A412", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 100, value, "A412", null);
                     }
                     _TheMainSpiralMotorOverload = value;
                 }
@@ -7286,7 +7286,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)100, value, "A413", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 100, value, "A413", null);
                     }
                     _TheMainStirMotorOverload = value;
                 }
@@ -7327,7 +7327,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)100, value, "A414", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 100, value, "A414", null);
                     }
                     _TheDeputySpiralMotorOverload = value;
                 }
@@ -7368,7 +7368,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)100, value, "A415", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 100, value, "A415", null);
                     }
                     _TheDeputyStirMotorOverload = value;
                 }
@@ -7409,7 +7409,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)100, value, "A416", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 100, value, "A416", null);
                     }
                     _TheMainInverterOverload = value;
                 }
@@ -7450,7 +7450,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)100, value, "A417", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 100, value, "A417", null);
                     }
                     _TheDeputyInverterOverload = value;
                 }
@@ -7491,7 +7491,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, (int)100, value, "A418", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.OtherAlarm, 0, 100, value, "A418", null);
                     }
                     _AbsorptionSystemAbnormal = value;
                 }
@@ -7534,7 +7534,7 @@ namespace OPC.AutoWeighingSystem.Business.PropertyUI
                     AlarmChange();
                     if (ScaleAlarmEvent != null)
                     {
-                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, (int)100, value, "W0752", null);
+                        ScaleAlarmEvent(Common.SystemManage.SystemEnum.AlarmEnum.MeasuringSurplus, 0, 100, value, "W0752", null);
                     }
                     _OPCServerShutDown = value;
                 }
