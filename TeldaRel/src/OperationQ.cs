@@ -121,7 +121,7 @@ namespace TeldaRel
                                 // is always 0 and a second word is always 1, which is what
                                 // WriteRun's PathSort == 0 test relies on.
                                 int pathSort = 0;
-                                SubItem ServerItem = new SubItem();
+                                SubItem subItem = new SubItem();
                                 // An Address of one character or null gives an empty prefix, which
                                 // matches no type below.
                                 string prefix = (item.Address == null || item.Address.Length <= 1) ? "" : item.Address.Substring(0, 1);
@@ -129,16 +129,16 @@ namespace TeldaRel
                                 // followed by the number.
                                 if (prefix == "T" || prefix == "C" || prefix == "Z")
                                 {
-                                    ServerItem.AddressType = (item.Address == null || item.Address.Length <= 2) ? "" : item.Address.Substring(0, 2);
-                                    if (ServerItem.AddressType == "ZR")
+                                    subItem.AddressType = (item.Address == null || item.Address.Length <= 2) ? "" : item.Address.Substring(0, 2);
+                                    if (subItem.AddressType == "ZR")
                                     {
                                         string HexByte = item.Address.Length > 2 ? item.Address.Substring(2, item.Address.Length - 2) : "0";
                                         try
                                         {
                                             // The ZR number is hex, so "ZR1A" becomes 26 and is
                                             // stored as "ZR00026".
-                                            ServerItem.AddressNumber = Convert.ToInt32(HexByte, 16);
-                                            ServerItem.Address = ServerItem.AddressType + ServerItem.AddressNumber.ToString("00000");
+                                            subItem.AddressNumber = Convert.ToInt32(HexByte, 16);
+                                            subItem.Address = subItem.AddressType + subItem.AddressNumber.ToString("00000");
                                         }
                                         catch
                                         {
@@ -149,13 +149,13 @@ namespace TeldaRel
                                     }
                                     else
                                     {
-                                        ServerItem.AddressNumber = (item.Address == null || item.Address.Length <= 2) ? 0 : int.Parse(item.Address.Substring(2, item.Address.Length - 2));
-                                        ServerItem.Address = ServerItem.AddressType + ServerItem.AddressNumber.ToString("00000");
+                                        subItem.AddressNumber = (item.Address == null || item.Address.Length <= 2) ? 0 : int.Parse(item.Address.Substring(2, item.Address.Length - 2));
+                                        subItem.Address = subItem.AddressType + subItem.AddressNumber.ToString("00000");
                                     }
                                 }
                                 else
                                 {
-                                    ServerItem.AddressType = prefix;
+                                    subItem.AddressType = prefix;
                                     if (prefix == "X" || prefix == "Y" || prefix == "B" || prefix == "W")
                                     {
                                         string HexAddress = (item.Address == null || item.Address.Length <= 1) ? "0" : item.Address.Substring(1, item.Address.Length - 1);
@@ -163,8 +163,8 @@ namespace TeldaRel
                                         {
                                             // X, Y, B and W numbers are hex, so "X1F" becomes 31
                                             // and is stored as "X00031".
-                                            ServerItem.AddressNumber = Convert.ToInt32(HexAddress, 16);
-                                            ServerItem.Address = prefix + ServerItem.AddressNumber.ToString("00000");
+                                            subItem.AddressNumber = Convert.ToInt32(HexAddress, 16);
+                                            subItem.Address = prefix + subItem.AddressNumber.ToString("00000");
                                         }
                                         catch
                                         {
@@ -176,11 +176,11 @@ namespace TeldaRel
                                         // Other types use decimal numbers, so "D100" is stored as
                                         // "D00100". Non-digit text makes int.Parse throw, which
                                         // ends loading in the outer catch.
-                                        ServerItem.AddressNumber = (item.Address == null || item.Address.Length <= 1) ? 0 : int.Parse(item.Address.Substring(1, item.Address.Length - 1));
-                                        ServerItem.Address = ServerItem.AddressType + ServerItem.AddressNumber.ToString("00000");
+                                        subItem.AddressNumber = (item.Address == null || item.Address.Length <= 1) ? 0 : int.Parse(item.Address.Substring(1, item.Address.Length - 1));
+                                        subItem.Address = subItem.AddressType + subItem.AddressNumber.ToString("00000");
                                     }
                                 }
-                                ServerItem.PathSort = pathSort++;
+                                subItem.PathSort = pathSort++;
 
                                 // A two-word value gets a second entry at AddressNumber + 1 with
                                 // the same Path and PathSort 1. The joins in Operation_Complete
@@ -190,68 +190,68 @@ namespace TeldaRel
                                 // Address.
                                 if (item.ItemByte == 2)
                                 {
-                                    ServerItem.ItemByte = 2;
-                                    SubItem ssServerItem = new SubItem();
-                                    ssServerItem.AddressType = ServerItem.AddressType;
-                                    ssServerItem.AddressNumber = ServerItem.AddressNumber + 1;
-                                    ssServerItem.Address = ssServerItem.AddressType + ssServerItem.AddressNumber;
-                                    ssServerItem.ItemByte = 2;
-                                    ssServerItem.ItemType = item.ItemType;
-                                    ssServerItem.DataType = item.DataType;
-                                    ssServerItem.PathSort = pathSort++;
-                                    ssServerItem.ClientHandle = item.ClientHandle;
-                                    ssServerItem.DecimalDigit = item.DecimalDigit;
-                                    ssServerItem.Description = item.Description;
-                                    ssServerItem.Name = item.Name;
-                                    ssServerItem.OperationFlag = item.OperationFlag;
-                                    ssServerItem.OperationLength = item.OperationLength;
-                                    ssServerItem.Path = item.Path;
-                                    ssServerItem.ReadFlag = true;
-                                    ssServerItem.ReadValue = item.ReadValue;
-                                    ssServerItem.ServerHandle = item.ServerHandle;
-                                    ssServerItem.SystemFlag = item.SystemFlag;
-                                    ssServerItem.Value = item.Value;
-                                    ssServerItem.WriteFlag = item.WriteFlag;
-                                    ssServerItem.DefaultReadFlag = item.DefaultReadFlag;
-                                    ssServerItem.WriteValue = item.WriteValue;
-                                    ServerItems.Add(ssServerItem);
+                                    subItem.ItemByte = 2;
+                                    SubItem secondWord = new SubItem();
+                                    secondWord.AddressType = subItem.AddressType;
+                                    secondWord.AddressNumber = subItem.AddressNumber + 1;
+                                    secondWord.Address = secondWord.AddressType + secondWord.AddressNumber;
+                                    secondWord.ItemByte = 2;
+                                    secondWord.ItemType = item.ItemType;
+                                    secondWord.DataType = item.DataType;
+                                    secondWord.PathSort = pathSort++;
+                                    secondWord.ClientHandle = item.ClientHandle;
+                                    secondWord.DecimalDigit = item.DecimalDigit;
+                                    secondWord.Description = item.Description;
+                                    secondWord.Name = item.Name;
+                                    secondWord.OperationFlag = item.OperationFlag;
+                                    secondWord.OperationLength = item.OperationLength;
+                                    secondWord.Path = item.Path;
+                                    secondWord.ReadFlag = true;
+                                    secondWord.ReadValue = item.ReadValue;
+                                    secondWord.ServerHandle = item.ServerHandle;
+                                    secondWord.SystemFlag = item.SystemFlag;
+                                    secondWord.Value = item.Value;
+                                    secondWord.WriteFlag = item.WriteFlag;
+                                    secondWord.DefaultReadFlag = item.DefaultReadFlag;
+                                    secondWord.WriteValue = item.WriteValue;
+                                    ServerItems.Add(secondWord);
 
                                 }
                                 else if (item.ItemByte == 1)
                                 {
-                                    ServerItem.DataType = item.DataType;
-                                    ServerItem.ItemByte = 1;
+                                    subItem.DataType = item.DataType;
+                                    subItem.ItemByte = 1;
                                 }
                                 else if (item.ItemByte == 0)
                                 {
-                                    ServerItem.DataType = item.DataType;
-                                    ServerItem.ItemByte = 0;
+                                    subItem.DataType = item.DataType;
+                                    subItem.ItemByte = 0;
                                 }
                                 else
                                 {
-                                    ServerItem.DataType = item.DataType;
-                                    ServerItem.ItemByte = item.ItemByte;
+                                    subItem.DataType = item.DataType;
+                                    subItem.ItemByte = item.ItemByte;
                                 }
 
 
-                                ServerItem.DataType = item.DataType;
-                                ServerItem.ItemType = item.ItemType;
-                                ServerItem.ClientHandle = item.ClientHandle;
-                                ServerItem.DecimalDigit = item.DecimalDigit;
-                                ServerItem.Description = item.Description;
-                                ServerItem.Name = item.Name;
-                                ServerItem.OperationFlag = item.OperationFlag;
-                                ServerItem.OperationLength = item.OperationLength;
-                                ServerItem.Path = item.Path;
-                                ServerItem.ReadFlag = true;
-                                ServerItem.ReadValue = item.ReadValue;
-                                ServerItem.ServerHandle = item.ServerHandle;
-                                ServerItem.SystemFlag = item.SystemFlag;
-                                ServerItem.Value = item.Value;
-                                ServerItem.WriteFlag = item.WriteFlag;
-                                ServerItem.DefaultReadFlag = item.DefaultReadFlag;
-                                ServerItem.WriteValue = item.WriteValue;
-                                ServerItems.Add(ServerItem);
+                                subItem.DataType = item.DataType;
+                                subItem.ItemType = item.ItemType;
+                                subItem.ClientHandle = item.ClientHandle;
+                                subItem.DecimalDigit = item.DecimalDigit;
+                                subItem.Description = item.Description;
+                                subItem.Name = item.Name;
+                                subItem.OperationFlag = item.OperationFlag;
+                                subItem.OperationLength = item.OperationLength;
+                                subItem.Path = item.Path;
+                                subItem.ReadFlag = true;
+                                subItem.ReadValue = item.ReadValue;
+                                subItem.ServerHandle = item.ServerHandle;
+                                subItem.SystemFlag = item.SystemFlag;
+                                subItem.Value = item.Value;
+                                subItem.WriteFlag = item.WriteFlag;
+                                subItem.DefaultReadFlag = item.DefaultReadFlag;
+                                subItem.WriteValue = item.WriteValue;
+                                ServerItems.Add(subItem);
                             }
                         }
                     }
@@ -307,7 +307,7 @@ namespace TeldaRel
                     {
                         foreach (var rsItem in ServerItems)
                         {
-                            rsItem.OperationFlag = (int)0;
+                            rsItem.OperationFlag = 0;
                             rsItem.OperationLength = 0;
                         }
                         // When nothing is left to read, flags are cleared and the phase goes on to
@@ -326,26 +326,25 @@ namespace TeldaRel
                         if (StartItem.ItemType == 0)
                         {
 
-                            foreach (var sItem in ServerItems.Where(iv => iv.OperationFlag == 0 && iv.SystemFlag == false && iv.WriteFlag == true && iv.AddressType == StartItem.AddressType).OrderBy(s => s.AddressNumber))
+                            foreach (var item in ServerItems.Where(iv => iv.OperationFlag == 0 && iv.SystemFlag == false && iv.WriteFlag == true && iv.AddressType == StartItem.AddressType).OrderBy(s => s.AddressNumber))
                             {
-                                var item = sItem;
                                 // A random bit write carries at most 20 points, which may come
                                 // from anywhere in the same AddressType. The rest are picked up on
                                 // later passes because their OperationFlag stays 0 until the
                                 // reply.
                                 if (callback.ItemValues.Count < 20)
                                 {
-                                    SubItem ServerItem = new SubItem();
-                                    ServerItem.Address = item.Address;
-                                    ServerItem.AddressNumber = item.AddressNumber;
-                                    ServerItem.AddressType = item.AddressType;
+                                    SubItem subItem = new SubItem();
+                                    subItem.Address = item.Address;
+                                    subItem.AddressNumber = item.AddressNumber;
+                                    subItem.AddressType = item.AddressType;
                                     bool Value = false;
                                     // "True"/"False" map to 1/0. Any other text gives 1 only when
                                     // it is exactly "1", and a null WriteValue gives 0.
                                     var cnv = bool.TryParse((item.WriteValue == null ? "0" : item.WriteValue).ToString(), out Value) ? Value == true ? 1 : 0 : Convert.ToString(item.WriteValue) == "1" ? 1 : 0;
-                                    ServerItem.Value = cnv;
-                                    ServerItem.WriteValue = item.WriteValue;
-                                    callback.ItemValues.Add(ServerItem);
+                                    subItem.Value = cnv;
+                                    subItem.WriteValue = item.WriteValue;
+                                    callback.ItemValues.Add(subItem);
                                 }
                                 else
                                 {
@@ -367,21 +366,20 @@ namespace TeldaRel
                             // Only a run of consecutive word addresses is written, at most 64
                             // long, starting at StartItem. With D100, D101 and D103 pending, only
                             // D100 and D101 go out, and D103 waits for the next pass.
-                            foreach (var sItem in ServerItems.Where(iv => iv.OperationFlag == 0 && iv.SystemFlag == false && iv.WriteFlag == true && iv.AddressType == StartItem.AddressType && iv.AddressNumber < StartItem.AddressNumber + 64).OrderBy(s => s.AddressNumber))
+                            foreach (var item in ServerItems.Where(iv => iv.OperationFlag == 0 && iv.SystemFlag == false && iv.WriteFlag == true && iv.AddressType == StartItem.AddressType && iv.AddressNumber < StartItem.AddressNumber + 64).OrderBy(s => s.AddressNumber))
                             {
-                                var item = sItem;
                                 if (item.AddressNumber == aNumber)
                                 {
                                     if (callback.ItemValues.Count < 64)
                                     {
-                                        SubItem ServerItem = new SubItem();
-                                        ServerItem.Address = item.Address;
-                                        ServerItem.AddressNumber = item.AddressNumber;
-                                        ServerItem.AddressType = item.AddressType;
+                                        SubItem subItem = new SubItem();
+                                        subItem.Address = item.Address;
+                                        subItem.AddressNumber = item.AddressNumber;
+                                        subItem.AddressType = item.AddressType;
                                         // A word with no WriteValue writes "0000".
-                                        ServerItem.Value = (item.WriteValue == null ? "0000" : item.WriteValue);
-                                        ServerItem.WriteValue = item.WriteValue;
-                                        callback.ItemValues.Add(ServerItem);
+                                        subItem.Value = (item.WriteValue == null ? "0000" : item.WriteValue);
+                                        subItem.WriteValue = item.WriteValue;
+                                        callback.ItemValues.Add(subItem);
                                         aNumber += 1;
                                     }
                                 }
@@ -645,7 +643,7 @@ namespace TeldaRel
                         {
                             foreach (var rsItem in ServerItems)
                             {
-                                rsItem.OperationFlag = (int)0;
+                                rsItem.OperationFlag = 0;
                                 rsItem.OperationLength = 0;
                             }
                             isReadOrWrite = !isReadOrWrite;//读写切换
@@ -679,29 +677,29 @@ namespace TeldaRel
             try
             {
                 List<SubItem> items = new List<SubItem>();
-                foreach (var iitem in ServerItems)
+                foreach (var item in ServerItems)
                 {
                     // A timeout clears every item's progress so the next cycle starts over. A
                     // system item is sent 0 only when it was 1 or null, so subscribers hear of a
                     // lost link once.
-                    iitem.OperationFlag = 0;
-                    iitem.OperationLength = 0;
+                    item.OperationFlag = 0;
+                    item.OperationLength = 0;
 
-                    if (iitem.SystemFlag == true)
+                    if (item.SystemFlag == true)
                     {
-                        if (iitem.Value == null || iitem.Value.ToString() == "1")
+                        if (item.Value == null || item.Value.ToString() == "1")
                         {
-                            iitem.Value = 0;
-                            iitem.ReadValue = 0;
+                            item.Value = 0;
+                            item.ReadValue = 0;
 
-                            var isItem = new SubItem();
+                            var systemItem = new SubItem();
 
-                            isItem.Path = iitem.Path;
-                            isItem.ReadValue = 0;
-                            isItem.Value = 0;
+                            systemItem.Path = item.Path;
+                            systemItem.ReadValue = 0;
+                            systemItem.Value = 0;
                             // items is shared across the loop, so each notification also carries
                             // the system items already added in this pass.
-                            items.Add(isItem);
+                            items.Add(systemItem);
 
                             if (OperationComplete != null)//线程回调
                             {
@@ -742,12 +740,12 @@ namespace TeldaRel
                         item.ReadValue = 1;
                         List<SubItem> items = new List<SubItem>();
 
-                        var isItem = new SubItem();
+                        var systemItem = new SubItem();
 
-                        isItem.Path = item.Path;
-                        isItem.ReadValue = 1;
-                        isItem.Value = 1;
-                        items.Add(isItem);
+                        systemItem.Path = item.Path;
+                        systemItem.ReadValue = 1;
+                        systemItem.Value = 1;
+                        items.Add(systemItem);
 
                         if (OperationComplete != null)//线程回调
                         {
@@ -827,7 +825,6 @@ namespace TeldaRel
                                         int Value = 0;
                                         var Flag = Int32.TryParse((iv.Value??"0").ToString(), out Value);
                                         bool boolValue = false;
-                                        bool boolFlag = Boolean.TryParse((iv.Value ?? "false").ToString(), out boolValue);
                                         // Text "true"/"false" wins. Otherwise any nonzero integer
                                         // gives 1 and anything unparsable gives 0. So "True" and
                                         // "5" give 1, while "0" and "abc" give 0.
@@ -858,17 +855,17 @@ namespace TeldaRel
                                                         // only part 0. An odd trailing character is left out
                                                         // because it does not fill a 4-digit group. Parts
                                                         // beyond the text length keep their old WriteValue.
-                                                        var asciiMatches1 = Regex.Matches(result.ToString(), string.Format(@"\w{1}{0}{2}", 4, "{", "}")).Cast<Match>().ToArray();
+                                                        var asciiMatches = Regex.Matches(result.ToString(), string.Format(@"\w{1}{0}{2}", 4, "{", "}")).Cast<Match>().ToArray();
 
-                                                        var hangSubItemHexValues1 = ServerItems.Where(sItem => sItem.Path == iv.Path).OrderBy(sItem => sItem.PathSort).ToList();
-                                                        if (hangSubItemHexValues1 != null)
+                                                        var words = ServerItems.Where(sItem => sItem.Path == iv.Path).OrderBy(sItem => sItem.PathSort).ToList();
+                                                        if (words != null)
                                                         {
-                                                            for (int e = 0; e < hangSubItemHexValues1.Count; e++)
+                                                            for (int e = 0; e < words.Count; e++)
                                                             {
-                                                                if (asciiMatches1.Count() > e)
+                                                                if (asciiMatches.Count() > e)
                                                                 {
-                                                                    hangSubItemHexValues1[e].WriteValue = asciiMatches1[e];
-                                                                    hangSubItemHexValues1[e].WriteFlag = true;
+                                                                    words[e].WriteValue = asciiMatches[e];
+                                                                    words[e].WriteFlag = true;
                                                                 }
                                                             }
                                                         }
@@ -885,7 +882,7 @@ namespace TeldaRel
                                                         // writes zero.
                                                         string HexValue = Int32.TryParse(Value, out intValue) ? intValue.ToString("X8") : "00000000";
 
-                                                        var intMatches1 = Regex.Matches(HexValue, string.Format(@"\w{1}{0}{2}", 4, "{", "}")).Cast<Match>().ToArray();
+                                                        var intMatches = Regex.Matches(HexValue, string.Format(@"\w{1}{0}{2}", 4, "{", "}")).Cast<Match>().ToArray();
 
                                                         // The parts are ordered by PathSort and take the
                                                         // 4-digit groups from the last, so the last four
@@ -893,15 +890,15 @@ namespace TeldaRel
                                                         // For 0x12345678, part 0 gets "5678" and part 1 gets
                                                         // "1234", which matches the order used when reads
                                                         // are joined. A single word gets the last four.
-                                                        var iHangSubItemHexValues1 = ServerItems.Where(sItem => sItem.Path == iv.Path).OrderBy(sItem => sItem.PathSort).ToList();
-                                                        if (iHangSubItemHexValues1 != null)
+                                                        var words = ServerItems.Where(sItem => sItem.Path == iv.Path).OrderBy(sItem => sItem.PathSort).ToList();
+                                                        if (words != null)
                                                         {
-                                                            for (int ii = 0; ii < iHangSubItemHexValues1.Count; ii++)
+                                                            for (int ii = 0; ii < words.Count; ii++)
                                                             {
-                                                                if (intMatches1.Count() > ii)
+                                                                if (intMatches.Count() > ii)
                                                                 {
-                                                                    iHangSubItemHexValues1[ii].WriteValue = intMatches1[intMatches1.Length - 1 - ii];
-                                                                    iHangSubItemHexValues1[ii].WriteFlag = true;
+                                                                    words[ii].WriteValue = intMatches[intMatches.Length - 1 - ii];
+                                                                    words[ii].WriteFlag = true;
                                                                 }
                                                             }
                                                         }
@@ -1092,7 +1089,7 @@ namespace TeldaRel
         {
             try
             {
-                List<SubItem> addressVlaue = new List<SubItem>();
+                List<SubItem> addressValues = new List<SubItem>();
                 // A reply must be longer than the 11-byte header, with bytes 9 and 10 both zero.
                 // Otherwise an empty list is returned with Errors 100.
                 if (recdata.Length > 11)
@@ -1114,7 +1111,7 @@ namespace TeldaRel
                                 Item.AddressNumber = StartItem.AddressNumber+i;
                                 Item.Address = Item.AddressType + Item.AddressNumber.ToString().PadLeft(5, '0');
                                 Item.Value = CommandString[i];
-                                addressVlaue.Add(Item);
+                                addressValues.Add(Item);
                             }
                         }
                     }
@@ -1127,7 +1124,7 @@ namespace TeldaRel
                 {
                     Errors = 100;
                 }
-                return addressVlaue;
+                return addressValues;
             }
             catch (Exception ex)
             {
@@ -1276,7 +1273,7 @@ namespace TeldaRel
         {
             try
             {
-                List<SubItem> addressVlaue = new List<SubItem>();
+                List<SubItem> addressValues = new List<SubItem>();
                 if (recdata.Length > 11)
                 {
                     if (recdata[9] == 0x00 && recdata[10] == 0x00)
@@ -1298,7 +1295,7 @@ namespace TeldaRel
                             // reported as "1234".
                             byte[] Bytes = BitConverter.GetBytes(Convert.ToUInt16(Matches[i].ToString(), 16));
                             Item.Value = Regex.Replace(BitConverter.ToString(Bytes), "-", "");
-                            addressVlaue.Add(Item);
+                            addressValues.Add(Item);
                         }
                     }
                     else
@@ -1310,7 +1307,7 @@ namespace TeldaRel
                 {
                     Errors = 100;
                 }
-                return addressVlaue;
+                return addressValues;
             }
             catch (Exception ex)
             {
@@ -1484,7 +1481,7 @@ namespace TeldaRel
                 byte ItemTypeValue = (byte)ItemType;
 
                 //转换值
-                string[] itemValues = netCallBack.ItemValues.Select(v => ((object)v.Value).ToString()).ToArray();
+                string[] itemValues = netCallBack.ItemValues.Select(v => v.Value.ToString()).ToArray();
                 List<byte> commandList2 = new List<byte>();
                 for (int i = 0; i < itemValues.Length; i++)
                 {
@@ -1492,12 +1489,12 @@ namespace TeldaRel
                     // field above counts them.
                     if (StartItem.AddressType == "CN")
                     {
-                        byte[] ItemValue = BitConverter.GetBytes(Convert.ToInt16(itemValues[i].ToString(), 16));
+                        byte[] ItemValue = BitConverter.GetBytes(Convert.ToInt16(itemValues[i], 16));
                         commandList2.AddRange(ItemValue);
                     }
                     else
                     {
-                        byte[] ItemValue = BitConverter.GetBytes(Convert.ToInt16(itemValues[i].ToString(), 16));
+                        byte[] ItemValue = BitConverter.GetBytes(Convert.ToInt16(itemValues[i], 16));
                         commandList2.AddRange(ItemValue);
                     }
                 }
