@@ -659,7 +659,6 @@ namespace OPC.AutoWeighingSystem.Business.SystemConfig
                 // started.
                 if (group == null) return;
                 SystemConfig sConfig;
-                Item item;
                 DataRow[] rowTmp;
                 switch (groupName)
                 {
@@ -667,9 +666,8 @@ namespace OPC.AutoWeighingSystem.Business.SystemConfig
                         // The list is cleared first, so a repeated call rebuilds the rows instead
                         // of duplicating them.
                         listIOConfigMain.Clear();
-                        foreach (Item item1 in group.ListItems)
+                        foreach (Item item in group.ListItems)
                         {
-                            item = item1;
                             #region 根据称量机类型判断是否是使用的IO条目
                             // For a main scale not in L mode, items of type L are dropped. On
                             // machine types 2 and 3, items whose type starts with R are kept. On
@@ -719,9 +717,8 @@ namespace OPC.AutoWeighingSystem.Business.SystemConfig
                         break;
                     case "IOConfig_Assistant":
                         listIOConfigAssistant.Clear();
-                        foreach (Item item1 in group.ListItems)
+                        foreach (Item item in group.ListItems)
                         {
-                            item = item1;
                             #region 根据称量机类型判断是否是使用的IO条目
                             if (AssistantScaleType != "L")
                             {
@@ -757,9 +754,8 @@ namespace OPC.AutoWeighingSystem.Business.SystemConfig
                         break;
                     case "IOConfig_Liquid":
                         listIOConfigLiquid.Clear();
-                        foreach (Item item1 in group.ListItems)
+                        foreach (Item item in group.ListItems)
                         {
-                            item = item1;
                             sConfig = new SystemConfig();
                             rowTmp = dtLang.Select("ControlName='" + item.Name + "'");
                             sConfig.ItemName = rowTmp.Length > 0 ? rowTmp[0]["ControlText"].ToString() : item.Name;
@@ -774,9 +770,8 @@ namespace OPC.AutoWeighingSystem.Business.SystemConfig
                         break;
                     case "IOConfig_Rubber":
                         listIOConfigRubber.Clear();
-                        foreach (Item item1 in group.ListItems)
+                        foreach (Item item in group.ListItems)
                         {
-                            item = item1;
                             sConfig = new SystemConfig();
                             rowTmp = dtLang.Select("ControlName='" + item.Name + "'");
                             sConfig.ItemName = rowTmp.Length > 0 ? rowTmp[0]["ControlText"].ToString() : item.Name;
@@ -791,9 +786,8 @@ namespace OPC.AutoWeighingSystem.Business.SystemConfig
                         break;
                     case "IOConfig_Banbury":
                         listIOConfigBanbury.Clear();
-                        foreach (Item item1 in group.ListItems)
+                        foreach (Item item in group.ListItems)
                         {
-                            item = item1;
                             sConfig = new SystemConfig();
                             rowTmp = dtLang.Select("ControlName='" + item.Name + "'");
                             sConfig.ItemName = rowTmp.Length > 0 ? rowTmp[0]["ControlText"].ToString() : item.Name;
