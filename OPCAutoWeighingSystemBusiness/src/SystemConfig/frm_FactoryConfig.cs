@@ -88,8 +88,6 @@ namespace OPC.AutoWeighingSystem.Business.SystemConfig
         /// </summary>
         private void InitLoad()
         {
-            string strMsg = string.Empty;
-
             try
             {
                 //菜单等级
@@ -473,13 +471,9 @@ namespace OPC.AutoWeighingSystem.Business.SystemConfig
         {
             try
             {
-                Dictionary<int, object> dic = new Dictionary<int, object>();
-
                 switch (groupName)
                 {
                     case "IOConfig_Factory":
-
-                        dic.Clear();
 
                         // Every item in the group is written, not only the edited ones. Items with
                         // no matching grid row keep whatever ResetDeviceGroupValue left in them.
@@ -507,8 +501,6 @@ namespace OPC.AutoWeighingSystem.Business.SystemConfig
 
                         break;
                     case "IOConfig_BanburyFactory":
-
-                        dic.Clear();
 
                         this.IOPCGroupIOConfigBanburyFactory.ResetDeviceGroupValue();
 
@@ -588,7 +580,6 @@ namespace OPC.AutoWeighingSystem.Business.SystemConfig
             {
                 this.Validate();
 
-                B_Config bl = new B_Config();
                 this.LoadMenuLevels();
             }
             catch (Exception exc)

@@ -862,11 +862,9 @@ namespace OPC.AutoWeighingSystem.Business.SystemConfig
         {
             try
             {
-                Dictionary<int, object> setValues = new Dictionary<int, object>();
                 switch (groupName)
                 {
                     case "IOConfig_Main":
-                        setValues.Clear();
                         // The whole group is written, including items that the filters kept out of
                         // the table. Items with no matching row go out with whatever value this
                         // reset leaves.
@@ -896,7 +894,6 @@ namespace OPC.AutoWeighingSystem.Business.SystemConfig
                         IOPCGroupIOConfigMain.AsyncWrite(IOPCGroupIOConfigMain.DeviceGroup.ListItems.ToArray(), IOPCGroupIOConfigMain.DeviceGroup.TransactionID);
                         break;
                     case "IOConfig_Assistant":
-                        setValues.Clear();
                         IOPCGroupIOConfigAssistant.ResetDeviceGroupValue();
                         foreach (Item item in IOPCGroupIOConfigAssistant.DeviceGroup.ListItems)
                         {
@@ -912,7 +909,6 @@ namespace OPC.AutoWeighingSystem.Business.SystemConfig
                         IOPCGroupIOConfigAssistant.AsyncWrite(IOPCGroupIOConfigAssistant.DeviceGroup.ListItems.ToArray(), IOPCGroupIOConfigAssistant.DeviceGroup.TransactionID);
                         break;
                     case "IOConfig_Liquid":
-                        setValues.Clear();
                         IOPCGroupIOConfigLiquid.ResetDeviceGroupValue();
                         foreach (Item item in IOPCGroupIOConfigLiquid.DeviceGroup.ListItems)
                         {
@@ -928,7 +924,6 @@ namespace OPC.AutoWeighingSystem.Business.SystemConfig
                         IOPCGroupIOConfigLiquid.AsyncWrite(IOPCGroupIOConfigLiquid.DeviceGroup.ListItems.ToArray(), IOPCGroupIOConfigLiquid.DeviceGroup.TransactionID);
                         break;
                     case "IOConfig_Rubber":
-                        setValues.Clear();
                         IOPCGroupIOConfigRubber.ResetDeviceGroupValue();
                         foreach (Item item in IOPCGroupIOConfigRubber.DeviceGroup.ListItems)
                         {
@@ -944,7 +939,6 @@ namespace OPC.AutoWeighingSystem.Business.SystemConfig
                         IOPCGroupIOConfigRubber.AsyncWrite(IOPCGroupIOConfigRubber.DeviceGroup.ListItems.ToArray(), IOPCGroupIOConfigRubber.DeviceGroup.TransactionID);
                         break;
                     case "IOConfig_Banbury":
-                        setValues.Clear();
                         IOPCGroupIOConfigBanbury.ResetDeviceGroupValue();
                         foreach (Item item in IOPCGroupIOConfigBanbury.DeviceGroup.ListItems)
                         {
