@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Net;
 using System.Threading;
 using DriverServiceEx;
@@ -65,8 +66,9 @@ namespace Tests
             Assert.False(raised.WaitOne(TimeSpan.FromSeconds(2)));
 
             plc["D200"] = 2;
-            handshake.Refresh();
-            Assert.True(raised.WaitOne(TimeSpan.FromSeconds(10)));
+            // A reply already on its way may still carry the old count, so the request is polled
+            // as the program polls it.
+            Assert.True(Enumerable.Range(0, 20).Any(i => { handshake.Refresh(); return raised.WaitOne(TimeSpan.FromMilliseconds(500)); }));
             Assert.Equal(2, ((Item[])items)[0].DecimalValue);
         }
 
