@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using System.Net;
 using System.Threading;
 using DriverServiceEx;
@@ -68,7 +67,7 @@ namespace Tests
             plc["D200"] = 2;
             // A reply already on its way may still carry the old count, so the request is polled
             // as the program polls it.
-            Assert.True(Enumerable.Range(0, 20).Any(i => { handshake.Refresh(); return raised.WaitOne(TimeSpan.FromMilliseconds(500)); }));
+            Assert.True(SpinWait.SpinUntil(() => { handshake.Refresh(); return raised.WaitOne(TimeSpan.FromMilliseconds(500)); }, TimeSpan.FromSeconds(10)));
             Assert.Equal(2, ((Item[])items)[0].DecimalValue);
         }
 
