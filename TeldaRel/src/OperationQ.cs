@@ -828,7 +828,7 @@ namespace TeldaRel
                                         // Text "true"/"false" wins. Otherwise any nonzero integer
                                         // gives 1 and anything unparsable gives 0. So "True" and
                                         // "5" give 1, while "0" and "abc" give 0.
-                                        var cnv = Boolean.TryParse((iv.Value ?? "false").ToString(),out boolValue)?Convert.ToBoolean(boolValue) ? 1 : 0 : Flag ? Convert.ToBoolean(Value) == true ? 1 : 0 : 0;
+                                        var cnv = Boolean.TryParse((iv.Value ?? "false").ToString(),out boolValue)?boolValue ? 1 : 0 : Flag ? Convert.ToBoolean(Value) == true ? 1 : 0 : 0;
                                         item.WriteValue = cnv;
                                         item.WriteFlag = true;
                                     }
