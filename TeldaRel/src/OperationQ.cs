@@ -1485,18 +1485,10 @@ namespace TeldaRel
                 List<byte> commandList2 = new List<byte>();
                 for (int i = 0; i < itemValues.Length; i++)
                 {
-                    // CN values, like the other types, are packed as two bytes each, as the length
+                    // Every type, CN included, is packed as two bytes a value, as the length
                     // field above counts them.
-                    if (StartItem.AddressType == "CN")
-                    {
-                        byte[] ItemValue = BitConverter.GetBytes(Convert.ToInt16(itemValues[i], 16));
-                        commandList2.AddRange(ItemValue);
-                    }
-                    else
-                    {
-                        byte[] ItemValue = BitConverter.GetBytes(Convert.ToInt16(itemValues[i], 16));
-                        commandList2.AddRange(ItemValue);
-                    }
+                    byte[] ItemValue = BitConverter.GetBytes(Convert.ToInt16(itemValues[i], 16));
+                    commandList2.AddRange(ItemValue);
                 }
 
                 byte[] commands = new byte[commandList1.Count + HexAddress.Length + 1 + countLength.Length + commandList2.Count];
